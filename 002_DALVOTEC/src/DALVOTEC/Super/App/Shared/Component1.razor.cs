@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.App.Shared
+{
+    public partial class Component1
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Abp.Application.Services.Dto;
+
+namespace DALVOTEC.Super.Common.Dtos;
+
+/// <summary>
+/// Adds no members. Every field comes from BankingDetailsMapBase.
+/// </summary>
+public class BankingDetailsMapDto : BankingDetailsMapBase
+{
+
+}

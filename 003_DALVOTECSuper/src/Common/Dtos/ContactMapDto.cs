@@ -1,0 +1,10 @@
+using Abp.Application.Services.Dto;
+
+namespace DALVOTEC.Super.Common.Dtos;
+
+/// <summary>
+/// Adds no members. Every field comes from ContactMapBase.
+/// </summary>
+public class ContactMapDto : ContactMapBase
+{
+}

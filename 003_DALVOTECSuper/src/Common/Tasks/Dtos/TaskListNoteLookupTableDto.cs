@@ -1,0 +1,12 @@
+namespace DALVOTEC.Super.Common.Tasks.Dtos
+{
+    /// <summary>
+    /// Id is a string, not a numeric key.
+    /// </summary>
+    public class TaskListNoteLookupTableDto
+    {
+        public string Id { get; set; }
+
+        public string DisplayName { get; set; }
+    }
+}

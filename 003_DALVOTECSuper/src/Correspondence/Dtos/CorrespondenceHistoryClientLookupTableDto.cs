@@ -1,0 +1,13 @@
+namespace DALVOTEC.Super.Correspondence.Dtos
+{
+    /// <summary>
+    /// Lookup row with a string id.
+    /// </summary>
+    public class CorrespondenceHistoryClientLookupTableDto
+    {
+        public string Id { get; set; }
+
+        public string DisplayName { get; set; }
+    }
+
+}

@@ -1,0 +1,57 @@
+using Abp.Application.Services.Dto;
+
+namespace DALVOTEC.Super.Creditors.Dtos
+{
+    /// <summary>
+    /// Supplier export filter with no paging; each Min and Max pair is an inclusive-or-open range
+    /// left null when unused.
+    /// </summary>
+    public class GetAllSuppliersForExcelInput
+    {
+        public string Filter { get; set; }
+
+        public string AccountNameFilter { get; set; }
+
+        public string CompanyNameFilter { get; set; }
+
+        public string VatNumberFilter { get; set; }
+
+        public string OurAccountNumberFilter { get; set; }
+
+        public string WebsiteFilter { get; set; }
+
+        /// <summary>
+        /// Both ends are nullable, so a range may be open on either side.
+        /// </summary>
+        public decimal? MaxDueFilter { get; set; }
+        public decimal? MinDueFilter { get; set; }
+
+        public decimal? MaxBudgetFilter { get; set; }
+        public decimal? MinBudgetFilter { get; set; }
+
+        public decimal? MaxBalanceFilter { get; set; }
+        public decimal? MinBalanceFilter { get; set; }
+
+        public decimal? MaxBalance30Filter { get; set; }
+        public decimal? MinBalance30Filter { get; set; }
+
+        public decimal? MaxBalance60Filter { get; set; }
+        public decimal? MinBalance60Filter { get; set; }
+
+        public decimal? MaxBalance90Filter { get; set; }
+        public decimal? MinBalance90Filter { get; set; }
+
+        public decimal? MaxBalance120Filter { get; set; }
+        public decimal? MinBalance120Filter { get; set; }
+
+        /// <summary>
+        /// These filter on related records rather than on supplier fields.
+        /// </summary>
+        public string ContactEmailFilter { get; set; }
+
+        public string LedgerNameFilter { get; set; }
+
+        public string BankingDetailsBankNameFilter { get; set; }
+
+    }
+}

@@ -1,0 +1,12 @@
+namespace DALVOTEC.Super.Creditors.Dtos
+{
+    /// <summary>
+    /// Lookup row with a string id.
+    /// </summary>
+    public class SupplierContactLookupTableDto
+    {
+        public string Id { get; set; }
+
+        public string DisplayName { get; set; }
+    }
+}

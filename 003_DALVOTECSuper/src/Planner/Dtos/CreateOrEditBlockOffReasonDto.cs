@@ -1,0 +1,23 @@
+using Abp.Application.Services.Dto;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace DALVOTEC.Super.Planner.Dtos
+{
+    public class CreateOrEditBlockOffReasonDto : EntityDto<Guid?>
+    {
+
+
+        /// <summary>
+        /// Name must be 4 to 60 characters; Description is optional, up to 127.
+        /// </summary>
+        [Required]
+        [StringLength(60, MinimumLength = 4)]
+        public string Name { get; set; }
+
+
+        [StringLength(127, MinimumLength = 0)]
+        public string Description { get; set; }
+
+    }
+}

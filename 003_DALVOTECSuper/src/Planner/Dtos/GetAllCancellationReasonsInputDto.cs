@@ -1,0 +1,18 @@
+using Abp.Application.Services.Dto;
+
+namespace DALVOTEC.Super.Planner.Dtos
+{
+    /// <summary>
+    /// Paged list with a general filter and a name filter.
+    /// </summary>
+    public class GetAllCancellationReasonsInputDto : PagedAndSortedResultRequestDto
+    {
+
+        public string Filter { get; set; }
+
+        public string NameFilter { get; set; }
+
+
+
+    }
+}

@@ -1,0 +1,11 @@
+namespace DALVOTEC.Super.Planner.Dtos
+{
+    /// <summary>
+    /// A lookup row with a string id.
+    /// </summary>
+    public class PlannerEventEventTypeLookupTableDto
+    {
+        public string Id { get; set; }
+        public string DisplayName { get; set; }
+    }
+}

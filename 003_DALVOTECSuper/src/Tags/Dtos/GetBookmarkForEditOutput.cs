@@ -1,0 +1,8 @@
+namespace DALVOTEC.Super.Tags.Dtos
+{
+    public class GetBookmarkForEditOutput
+    {
+        public CreateOrEditBookmarkDto Bookmark { get; set; }
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace DALVOTEC.Super.Tags.Dtos
+{
+    public class GetTagForEditOutput
+    {
+        public CreateOrEditTagDto Tag { get; set; }
+
+    }
+}

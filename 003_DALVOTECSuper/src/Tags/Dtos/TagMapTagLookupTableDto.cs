@@ -1,0 +1,9 @@
+namespace DALVOTEC.Super.Tags.Dtos
+{
+    public class TagMapTagLookupTableDto
+    {
+        public int Id { get; set; }
+
+        public string DisplayName { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace DALVOTEC.Super.Transactions.Dtos
+{
+    /// <summary>
+    /// Wraps the branding theme for read-only display.
+    /// </summary>
+    public class GetBrandingThemeForViewDto
+    {
+        public BrandingThemeDto BrandingTheme { get; set; }
+    }
+}

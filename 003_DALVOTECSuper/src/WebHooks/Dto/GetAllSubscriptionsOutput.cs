@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using Abp.Application.Services.Dto;
+
+namespace DALVOTEC.Super.WebHooks.Dto
+{
+    /// <summary>
+    /// A webhook subscription as listed; Id comes from EntityDto&lt;Guid&gt;.
+    /// </summary>
+    public class GetAllSubscriptionsOutput : EntityDto<Guid>
+    {
+        public string WebhookUri { get; set; }
+
+        public bool IsActive { get; set; }
+        
+        /// <summary>
+        /// Names of the webhooks this subscription receives.
+        /// </summary>
+        public List<string> Webhooks { get; set; }
+    }
+}
