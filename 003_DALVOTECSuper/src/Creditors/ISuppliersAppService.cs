@@ -6,6 +6,7 @@ using Abp.Application.Services.Dto;
 using DALVOTEC.Super.Creditors.Dtos;
 using DALVOTEC.Super.Dto;
 using DALVOTEC.Super.Transactions.Dtos;
+using GetAllForLookupTableInput = DALVOTEC.Super.Creditors.Dtos.GetAllForLookupTableInput;
 
 namespace DALVOTEC.Super.Creditors
 {

@@ -2,6 +2,7 @@ using Abp.Application.Services;
 using Abp.Application.Services.Dto;
 using DALVOTEC.Super.ClientPatientManagement.Dtos;
 using DALVOTEC.Super.Planner.Dtos;
+using GetAllForLookupTableInput = DALVOTEC.Super.Planner.Dtos.GetAllForLookupTableInput;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

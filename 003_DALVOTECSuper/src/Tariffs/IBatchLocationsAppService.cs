@@ -2,7 +2,6 @@ using Abp.Application.Services;
 using Abp.Application.Services.Dto;
 using DALVOTEC.Super.Dto;
 using DALVOTEC.Super.Payments;
-using DALVOTEC.Super.Payments.Dtos;
 using DALVOTEC.Super.Tariffs.Dtos;
 using System;
 using System.Threading.Tasks;

@@ -4,6 +4,7 @@ using Abp.Dependency;
 using DALVOTEC.Super.Dto;
 using DALVOTEC.Super.Tariffs.Dtos;
 using DALVOTEC.Super.Transactions.Dtos;
+using GetAllForLookupTableInput = DALVOTEC.Super.Transactions.Dtos.GetAllForLookupTableInput;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -7,7 +7,7 @@ namespace DALVOTEC.Super.ClientPatientManagement.Dtos
     /// Request to create a client, with the details split into sections. IsBusiness decides which
     /// general section must be present.
     /// </summary>
-    public class CreateClientInput
+    public class CreateClientInput : IValidatableObject
     {
         /// <summary>
         /// IsBusiness is a non-nullable bool, so it always has a value. Required cannot tell false

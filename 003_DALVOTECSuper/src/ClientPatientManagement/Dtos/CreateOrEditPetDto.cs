@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Abp.Application.Services.Dto;
 using DALVOTEC.Super.Common.Dtos;
-using DALVOTEC.Super.PatientManagement.Dtos;
 
 namespace DALVOTEC.Super.ClientPatientManagement.Dtos
 {

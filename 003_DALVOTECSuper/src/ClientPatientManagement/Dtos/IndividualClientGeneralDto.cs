@@ -7,7 +7,7 @@ namespace DALVOTEC.Super.ClientPatientManagement.Dtos
     /// <summary>
     /// General details for an individual client. IdNumber and IdType come from the base class.
     /// </summary>
-    public class IndividualClientGeneralDto : BaseClientGeneralDto
+    public class IndividualClientGeneralDto : BaseClientGeneralDto, IValidatableObject
     {
         [Required]
         public string Title { get; set; }

@@ -1,4 +1,3 @@
-using DALVOTEC.Super.Students.Dto;
 using System;
 
 namespace DALVOTEC.Super.Students.Dtos

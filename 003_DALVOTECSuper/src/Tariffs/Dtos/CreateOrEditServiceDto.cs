@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using DALVOTEC.Super.Common.Dtos;
-using DALVOTEC.Super.Trackables.Dtos;
 using DALVOTEC.Super.Common.Tasks.Dtos;
 
 namespace DALVOTEC.Super.Tariffs.Dtos

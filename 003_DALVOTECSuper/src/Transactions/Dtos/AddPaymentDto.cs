@@ -1,6 +1,5 @@
 using System;
 using Abp.Application.Services.Dto;
-using DALVOTEC.Super.Payments.Dtos;
 
 namespace DALVOTEC.Super.Transactions.Dtos
 {

@@ -2,7 +2,6 @@ using Abp.Application.Services.Dto;
 using Abp.Domain.Entities.Auditing;
 using DALVOTEC.Super.Common;
 using DALVOTEC.Super.Common.Dtos;
-using DALVOTEC.Super.Suppliers.Dto;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Accounting.Dtos
+{
+    public class LedgerDto
+    {
+    }
+}

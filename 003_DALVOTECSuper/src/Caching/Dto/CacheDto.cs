@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Caching.Dto
+{
+    public class CacheDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Chat.Dto
+{
+    public class GetUserChatFriendsWithSettingsOutput
+    {
+    }
+}

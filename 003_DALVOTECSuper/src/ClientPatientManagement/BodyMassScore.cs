@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.ClientPatientManagement
+{
+    public enum BodyMassScore
+    {
+    }
+}

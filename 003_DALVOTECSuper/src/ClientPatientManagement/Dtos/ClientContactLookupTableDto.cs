@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.ClientPatientManagement.Dtos
+{
+    public class ClientContactLookupTableDto
+    {
+    }
+}

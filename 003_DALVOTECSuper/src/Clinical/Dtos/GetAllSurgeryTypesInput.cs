@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Clinical.Dtos
+{
+    public class GetAllSurgeryTypesInput
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Common.Dtos
+{
+    public class NoteDto
+    {
+    }
+}

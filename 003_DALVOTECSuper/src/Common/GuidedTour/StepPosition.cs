@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Common.GuidedTour
+{
+    public enum StepPosition
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Common.PhoneNumberEnums
+{
+    public enum PhoneNumberType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Common.Tasks.Dtos
+{
+    public class UpdateTaskCheclistItemDTO
+    {
+    }
+}

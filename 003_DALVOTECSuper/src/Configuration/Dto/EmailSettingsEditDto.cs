@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Configuration.Dto
+{
+    public class EmailSettingsEditDto
+    {
+    }
+}

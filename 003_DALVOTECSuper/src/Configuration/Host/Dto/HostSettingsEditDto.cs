@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Configuration.Host.Dto
+{
+    public class HostSettingsEditDto
+    {
+    }
+}

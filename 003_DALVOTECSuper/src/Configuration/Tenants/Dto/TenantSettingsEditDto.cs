@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Configuration.Tenants.Dto
+{
+    public class TenantSettingsEditDto
+    {
+    }
+}

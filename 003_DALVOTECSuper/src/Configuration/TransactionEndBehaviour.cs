@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Configuration
+{
+    public enum TransactionEndBehaviour
+    {
+    }
+}

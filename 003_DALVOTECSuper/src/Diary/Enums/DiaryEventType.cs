@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Diary.Enums
+{
+    public enum DiaryEventType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Dto
+{
+    public class FileDto
+    {
+    }
+}

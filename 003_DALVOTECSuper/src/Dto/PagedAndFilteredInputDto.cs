@@ -1,0 +1,21 @@
+using System.ComponentModel.DataAnnotations;
+using Abp.Application.Services.Dto;
+
+namespace DALVOTEC.Super.Dto
+{
+    public class PagedAndFilteredInputDto : IPagedResultRequest
+    {
+        [Range(1, AppConsts.MaxPageSize)]
+        public int MaxResultCount { get; set; }
+
+        [Range(0, int.MaxValue)]
+        public int SkipCount { get; set; }
+
+        public string Filter { get; set; }
+
+        public PagedAndFilteredInputDto()
+        {
+            MaxResultCount = AppConsts.DefaultPageSize;
+        }
+    }
+}

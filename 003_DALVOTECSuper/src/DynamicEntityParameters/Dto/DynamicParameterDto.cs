@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.DynamicEntityParameters.Dto
+{
+    public class DynamicParameterDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Editions.Dto
+{
+    public class FlatFeatureDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Editions
+{
+    public enum EditionPaymentType
+    {
+    }
+}

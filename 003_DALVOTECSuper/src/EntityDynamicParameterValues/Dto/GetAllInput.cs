@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.EntityDynamicParameterValues.Dto
+{
+    public class GetAllInput
+    {
+    }
+}

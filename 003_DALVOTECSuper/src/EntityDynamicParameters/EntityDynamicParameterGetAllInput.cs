@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.EntityDynamicParameters
+{
+    public class EntityDynamicParameterGetAllInput
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Enums
+{
+    public enum MarketingVector
+    {
+    }
+}

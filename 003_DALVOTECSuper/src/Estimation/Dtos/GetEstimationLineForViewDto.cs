@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Estimation.Dtos
+{
+    public class GetEstimationLineForViewDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.EvvoNor.Shop.Dtos
+{
+    public class GetAllProductInput
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.HR.Dtos
+{
+    public class GetAllForLookupTableInput
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.MultiTenancy.Dto
+{
+    public class RegisterTenantInput
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.MultiTenancy.Payments.Dto
+{
+    public class SubscriptionPaymentDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.MultiTenancy.Payments.PayPal.Dto
+{
+    public class PayPalConfigurationDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.MultiTenancy.Payments.Stripe.Dto
+{
+    public class StripeCreatePaymentSessionInput
+    {
+    }
+}

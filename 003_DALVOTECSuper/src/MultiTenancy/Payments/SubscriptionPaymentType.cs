@@ -1,0 +1,7 @@
+namespace DALVOTEC.Super.MultiTenancy.Payments
+{
+    public enum SubscriptionPaymentType
+    {
+        Manual = 0
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Organizations.Dto
+{
+    public class OrganizationUnitDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Planner
+{
+    public enum AppointmentEventType
+    {
+    }
+}

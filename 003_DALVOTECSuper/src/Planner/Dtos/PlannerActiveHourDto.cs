@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Planner.Dtos
+{
+    public class PlannerActiveHourDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Sessions.Dto
+{
+    public class GetCurrentLoginInformationsOutput
+    {
+    }
+}

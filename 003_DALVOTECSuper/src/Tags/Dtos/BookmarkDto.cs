@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Tags.Dtos
+{
+    public class BookmarkDto
+    {
+    }
+}

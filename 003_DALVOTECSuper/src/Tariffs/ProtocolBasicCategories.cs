@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Tariffs
+{
+    public enum ProtocolBasicCategories
+    {
+    }
+}

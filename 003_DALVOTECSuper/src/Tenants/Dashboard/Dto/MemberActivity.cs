@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Tenants.Dashboard.Dto
+{
+    public class MemberActivity
+    {
+    }
+}

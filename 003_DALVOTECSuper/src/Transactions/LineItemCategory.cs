@@ -1,0 +1,7 @@
+namespace DALVOTEC.Super.Transactions
+{
+    public enum LineItemCategory
+    {
+        Stock
+    }
+}

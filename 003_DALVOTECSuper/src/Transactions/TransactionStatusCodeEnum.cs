@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Transactions
+{
+    public enum TransactionStatusCodeEnum
+    {
+    }
+}

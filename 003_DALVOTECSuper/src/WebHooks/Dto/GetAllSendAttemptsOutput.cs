@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.WebHooks.Dto
+{
+    public class GetAllSendAttemptsOutput
+    {
+    }
+}
