@@ -3,7 +3,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Http;
 using Microsoft.JSInterop;
 
-namespace DALVOTEC.Super.App.Shared
+namespace DALVOTEC.Super.App.Shared.Layouts
 {
     public partial class OnePageLayout
     {

@@ -2,7 +2,10 @@ namespace DALVOTEC.Super.App.Shared.Constants
 {
     public static class ApiEndPointConstants
     {
-        public const string ServerBaseUrl = "https://portal.campushub.example/";
+        /// <summary>
+        /// The portal's address; a start or a test may point it elsewhere.
+        /// </summary>
+        public static string ServerBaseUrl = "https://portal.campushub.example/";
 
         public const string ErpUserAuthentication = "api/TokenAuth/Authenticate";
         public const string ErpUserAuthenticationClient = "api/TokenAuth/AuthenticateMobileClient";
@@ -28,6 +31,10 @@ namespace DALVOTEC.Super.App.Shared.Constants
 
         public const string SendResetCode = "api/services/app/ERPUser/SendPasswordResetCodeIdServer";
         public const string ResetPassword = "api/services/app/ERPUser/ResetPasswordCodeIdServer";
+        public const string GetResetPasswordCode = "api/services/app/ERPUser/GetResetPasswordCode";
+        public const string ResetPasswordAll = "api/services/app/ERPUser/ResetPasswordAll";
+        public const string GetPeople = "api/services/app/ERPUser/GetPeople";
+        public const string AuthenticateUser = "api/services/app/ERPUser/AuthenticateUser";
 
         public const string GetAlbums = "api/services/app/Website/GetAllAlbumWithDefaultImage";
         public const string GetAlbumImages = "api/services/app/Website/GetAlbumImages";

@@ -151,11 +151,6 @@ public static class NodeApiConsts
     public static UserLoginDataModel userLoginDataModel = new UserLoginDataModel();
     public static UserProfile userProfile = new UserProfile();
     public static List<SessionModel> SessionList = new List<SessionModel>();
-    /// <summary>
-    /// Default comparer, so keys are case-sensitive, and Add with an existing key throws
-    /// ArgumentException.
-    /// </summary>
-    public static Dictionary<string, Abp.Authorization.Users.UserAccount> UserNameList = new Dictionary<string, Abp.Authorization.Users.UserAccount>();
     public static bool PROFILE_PIC_LOADED = false;
     /// <summary>
     /// The entries sit at indexes 0 to 4 in this order, so anything that selects by position

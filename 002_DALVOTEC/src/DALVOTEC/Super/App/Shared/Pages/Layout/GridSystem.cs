@@ -1,10 +1,8 @@
 using Microsoft.AspNetCore.Components;
-using DALVOTEC.Super.App.Shared.Layout.Html;
 using Microsoft.AspNetCore.Components.Rendering;
 using DALVOTEC.Super.App.Shared;
 using Microsoft.Extensions.Localization;
 using DALVOTEC.Super.App;
-using DALVOTEC.Super.App.Shared.Components;
 
 namespace DALVOTEC.Super.App.Shared.Pages.Layout
 {

@@ -1,10 +1,11 @@
-using DALVOTEC.Super.App.Shared.DatabaseHelper;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 
 namespace DALVOTEC.Super.App.Shared.Pages.Messages
 {
+    using DALVOTEC.Super.App.Shared.DatabaseHelper;
+
     /// <summary>
     /// The page is assembled in code through BuildRenderTree rather than from markup. Each sequence
     /// number passed to the builder must stay fixed for its call site so the renderer can match

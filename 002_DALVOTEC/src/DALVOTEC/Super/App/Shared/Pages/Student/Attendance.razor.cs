@@ -1,5 +1,3 @@
-using DALVOTEC.Super.App.Shared.Infrastructure;
-using DALVOTEC.Super.Application.Shared.Helpers;
 using Microsoft.Extensions.Localization;
 using DALVOTEC.Super.App.Shared.Resources;
 using Microsoft.AspNetCore.Components;

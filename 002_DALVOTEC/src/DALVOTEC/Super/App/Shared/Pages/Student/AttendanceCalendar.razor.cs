@@ -1,5 +1,3 @@
-using DALVOTEC.Super.App.Shared.Models;
-using DALVOTEC.Super.App.Shared.Utils;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;

@@ -1,8 +1,5 @@
 using Abp.UI;
-using DALVOTEC.Super.App.Shared.Components;
-using DALVOTEC.Super.App.Shared.Models;
 using DALVOTEC.Super.App.Shared.Pages;
-using DALVOTEC.Super.App.Shared.Utils;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.AspNetCore.Components.Rendering;

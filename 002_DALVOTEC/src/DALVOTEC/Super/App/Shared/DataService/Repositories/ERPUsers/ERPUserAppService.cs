@@ -1,4 +1,5 @@
 using Abp.Application.Services.Dto;
+using DALVOTEC.Super.App.Shared.Constants;
 using DALVOTEC.Super.App.Shared.DataService.Constants;
 using DALVOTEC.Super.App.Shared.DataService.Http;
 using DALVOTEC.Super.App.Shared.DataService.Models;
@@ -14,7 +15,6 @@ using DALVOTEC.Super.OldDB;
 using DALVOTEC.Super.OldDB.ERPUsers.Dto;
 using DALVOTEC.Super.PaymentGateway.Dtos;
 using DALVOTEC.Super.Students.Dtos;
-using DALVOTEC.Super.Users.Dto;
 using System.Text;
 
 namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
@@ -82,7 +82,7 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
                 TenantId = tenantId
             };
 
-            var loginResult = await new HttpClientService<RootResponse<UserDto>, AuthenticateRequestModel>("https://mobile-erp.example/", null, null, _GlobalSettings).PostAsync("https://mobile-erp.example/api/TokenAuth/Authenticate", model);
+            var loginResult = await new HttpClientService<RootResponse<UserDto>, AuthenticateRequestModel>(ApiEndPointConstants.ServerBaseUrl, null, null, _GlobalSettings).PostAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.ErpUserAuthentication, model);
 
             // No local write happens on a failed call, so any previously cached user row stays as
             // it was.
@@ -137,7 +137,7 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
                 MobileNo = loginRequest.MobileNo
             };
 
-            var loginResult = await new HttpClientService<RootResponse<AuthenticateResponseModel>, AuthenticateRequestModel>("https://mobile-erp.example/", null, null, _GlobalSettings).PostAsync("https://mobile-erp.example/api/TokenAuth/AuthenticateMobileClient", model);
+            var loginResult = await new HttpClientService<RootResponse<AuthenticateResponseModel>, AuthenticateRequestModel>(ApiEndPointConstants.ServerBaseUrl, null, null, _GlobalSettings).PostAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.ErpUserAuthenticationClient, model);
 
             if (!loginResult.Success)
             {
@@ -301,7 +301,7 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
                 MobileNo = loginRequest.MobileNo
             };
 
-            var loginResult = await new HttpClientService<RootResponse<AuthenticateResponseModel>, AuthenticateRequestModel>("https://mobile-erp.example/", null, null, _GlobalSettings).PostAsync("https://mobile-erp.example/api/TokenAuth/AuthenticateIdServer", model);
+            var loginResult = await new HttpClientService<RootResponse<AuthenticateResponseModel>, AuthenticateRequestModel>(ApiEndPointConstants.ServerBaseUrl, null, null, _GlobalSettings).PostAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.ErpUserAuthenticationAll, model);
 
             if (!loginResult.Success)
             {
@@ -434,7 +434,7 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
             {
                 TenancyName = tenantName
             };
-            var result = await new HttpClientService<RootResponse<IsTenantAvailableOutput>, IsTenantAvailableInput>("https://mobile-erp.example/", null, null, _GlobalSettings).PostAsync("https://mobile-erp.example/api/services/app/Account/IsTenantAvailable", model);
+            var result = await new HttpClientService<RootResponse<IsTenantAvailableOutput>, IsTenantAvailableInput>(ApiEndPointConstants.ServerBaseUrl, null, null, _GlobalSettings).PostAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.IsTenantAvailable, model);
 
             return result.Result;
         }
@@ -468,7 +468,7 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
                     VpaymentStatus = "P"
                 };
 
-                var response = await new HttpClientService<RootResponse<string>, PGPaymentTransactionInput>("https://mobile-erp.example/", null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).PostAsync("https://mobile-erp.example/api/services/app/PGPayment/CreateTransaction", input);
+                var response = await new HttpClientService<RootResponse<string>, PGPaymentTransactionInput>(ApiEndPointConstants.ServerBaseUrl, null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).PostAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.PaymentTransaction, input);
 
                 // The fields are only filled when the server returned a non-empty id, so a
                 // partially filled DTO never reaches the caller.
@@ -506,7 +506,7 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
                     SessionId = Convert.ToInt32(requestDto.SessionId)
                 };
 
-                var response = await new HttpClientService<RootResponse<FeeInfoDto>, BaseInput>("https://mobile-erp.example/", null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).PostAsync("https://mobile-erp.example/api/services/app/Fee/FeeInfo", input);
+                var response = await new HttpClientService<RootResponse<FeeInfoDto>, BaseInput>(ApiEndPointConstants.ServerBaseUrl, null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).PostAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.GetFeeInfo, input);
 
                 return response;
 
@@ -565,7 +565,7 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
                 // bool.ToString yields "True" or "False" in the query string.
                 dynamicParams.Append("&IsIncludeHoliday=" + input.IsIncludeHoliday.ToString());
 
-                result = await new HttpClientService<RootResponse<StudentAttendanceInfoDto>, StudentAttendanceInput>("https://mobile-erp.example/", null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).GetAsync("https://mobile-erp.example/api/services/app/StudentAttendance/Get", dynamicParams);
+                result = await new HttpClientService<RootResponse<StudentAttendanceInfoDto>, StudentAttendanceInput>(ApiEndPointConstants.ServerBaseUrl, null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).GetAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.GetStudentAttendance, dynamicParams);
 
 
                 // Old rows for the enroll number, month and year are removed only when the server
@@ -613,7 +613,7 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
                 dynamicParams.Append("&MainAccountId=" + input.MainAccountId.ToString());
                 dynamicParams.Append("&SessionId=" + input.SessionId.ToString());
 
-                var result = await new HttpClientService<RootResponse<StudentProfile>, BaseInput>("https://mobile-erp.example/", null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).GetAsync("https://mobile-erp.example/api/services/app/Student/GetProfile", dynamicParams);
+                var result = await new HttpClientService<RootResponse<StudentProfile>, BaseInput>(ApiEndPointConstants.ServerBaseUrl, null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).GetAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.GetStudentProfile, dynamicParams);
 
                 return result?.Result;
 
@@ -645,7 +645,7 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
                 dynamicParams.Append("&Plateform=" + input.Plateform.ToString());
 
 
-                var result = await new HttpClientService<RootResponse<StudentDashboardDataDto>, BaseInput>("https://mobile-erp.example/", null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).GetAsync("https://mobile-erp.example/api/services/app/Student/GetDashboardData", dynamicParams);
+                var result = await new HttpClientService<RootResponse<StudentDashboardDataDto>, BaseInput>(ApiEndPointConstants.ServerBaseUrl, null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).GetAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.GetStudentDashboard, dynamicParams);
 
                 return result;
 
@@ -676,7 +676,7 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
                 dynamicParams.Append("&Plateform=" + input.Plateform.ToString());
 
 
-                var result = await new HttpClientService<RootResponse<List<BannerMessageDto>>, BaseInput>("https://mobile-erp.example/", null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).GetAsync("https://mobile-erp.example/api/services/app/Student/GetBannerData", dynamicParams);
+                var result = await new HttpClientService<RootResponse<List<BannerMessageDto>>, BaseInput>(ApiEndPointConstants.ServerBaseUrl, null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).GetAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.GetDashboardBanner, dynamicParams);
 
                 return result;
 
@@ -708,7 +708,7 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
                     dynamicParams.Append("&SkipCount=" + input.SkipCount.ToString());
                 }
                 
-                var result = await new HttpClientService<RootResponse<PagedResultDto<DALVOTEC.Super.OldDB.Communication.Dto.MessageLogDto>>, StudentAttendanceInput>("https://mobile-erp.example/", null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).GetAsync("https://mobile-erp.example/api/services/app/Communication/GetMessages", dynamicParams);
+                var result = await new HttpClientService<RootResponse<PagedResultDto<DALVOTEC.Super.OldDB.Communication.Dto.MessageLogDto>>, StudentAttendanceInput>(ApiEndPointConstants.ServerBaseUrl, null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).GetAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.GetMessages, dynamicParams);
 
                 return result?.Result;
 
@@ -736,7 +736,7 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
                     dynamicParams.Append("&SkipCount=" + input.SkipCount.ToString());
                 }
 
-                var result = await new HttpClientService<RootResponse<PagedResultDto<DALVOTEC.Super.OldDB.Communication.Dto.NotificationDto>>, StudentAttendanceInput>("https://mobile-erp.example/", null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).GetAsync("https://mobile-erp.example/api/services/app/Communication/GetNotifications", dynamicParams);
+                var result = await new HttpClientService<RootResponse<PagedResultDto<DALVOTEC.Super.OldDB.Communication.Dto.NotificationDto>>, StudentAttendanceInput>(ApiEndPointConstants.ServerBaseUrl, null, _GlobalSettings.UserInfoDto.IdentityAccessToken, _GlobalSettings).GetAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.GetNotifications, dynamicParams);
 
                 return result?.Result;
 
@@ -758,7 +758,7 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
 
             try
             {
-                var result = await new HttpClientService<RootResponse<List<ForgetUserCommonDto>>, SendPasswordResetCodeInput>("https://mobile-erp.example/", null, null, _GlobalSettings).PostAsync("https://mobile-erp.example/api/services/app/ERPUser/SendPasswordResetCodeIdServer", input);
+                var result = await new HttpClientService<RootResponse<List<ForgetUserCommonDto>>, SendPasswordResetCodeInput>(ApiEndPointConstants.ServerBaseUrl, null, null, _GlobalSettings).PostAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.SendResetCode, input);
 
                 return result;
             }
@@ -778,7 +778,7 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
         {
             try
             {
-                var result = await new HttpClientService<RootResponse<ResetPasswordOutput>, ResetPasswordAllInput>("https://mobile-erp.example/", null, null, _GlobalSettings).PostAsync("https://mobile-erp.example/api/services/app/ERPUser/ResetPasswordCodeIdServer", input);
+                var result = await new HttpClientService<RootResponse<ResetPasswordOutput>, ResetPasswordAllInput>(ApiEndPointConstants.ServerBaseUrl, null, null, _GlobalSettings).PostAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.ResetPassword, input);
 
                 return result;
             }
@@ -791,5 +791,83 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
 
         }
 
+        /// <summary>
+        /// The signed-in user as the portal knows them; null on failure.
+        /// </summary>
+        public async Task<UserDto> GetPeople()
+        {
+            try
+            {
+                var result = await new HttpClientService<RootResponse<UserDto>, BaseInput>(ApiEndPointConstants.ServerBaseUrl, null, _GlobalSettings.UserInfoDto?.IdentityAccessToken, _GlobalSettings).GetAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.GetPeople, new StringBuilder());
+
+                return result?.Result;
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("\\tERROR {0}", ex.Message);
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Checks a user id and password of a user type with the portal; null on failure.
+        /// </summary>
+        public async Task<UserDto> AuthenticateUser(string UserID, UserTypeEnum userTypeEnum, string password = "", int sessionId = 0)
+        {
+            try
+            {
+                StringBuilder dynamicParams = new StringBuilder();
+                dynamicParams.Append("?UserID=" + Uri.EscapeDataString(UserID ?? string.Empty));
+                dynamicParams.Append("&UserType=" + ((int)userTypeEnum).ToString());
+                dynamicParams.Append("&Password=" + Uri.EscapeDataString(password ?? string.Empty));
+                dynamicParams.Append("&SessionId=" + sessionId.ToString());
+
+                var result = await new HttpClientService<RootResponse<UserDto>, BaseInput>(ApiEndPointConstants.ServerBaseUrl, null, null, _GlobalSettings).GetAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.AuthenticateUser, dynamicParams);
+
+                return result?.Result;
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("\\tERROR {0}", ex.Message);
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Unauthenticated, like SendPasswordResetCodeIdServer; answers the matching portal users.
+        /// Null means an exception was thrown.
+        /// </summary>
+        public async Task<RootResponse<List<PortalUserDto>>> GetResetPasswordCode(SendPasswordResetCodeInput input)
+        {
+            try
+            {
+                return await new HttpClientService<RootResponse<List<PortalUserDto>>, SendPasswordResetCodeInput>(ApiEndPointConstants.ServerBaseUrl, null, null, _GlobalSettings).PostAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.GetResetPasswordCode, input);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("\\tERROR {0}", ex.Message);
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Unauthenticated. Null means an exception was thrown.
+        /// </summary>
+        public async Task<RootResponse<ResetPasswordOutput>> ResetPasswordAll(ResetPasswordInput input)
+        {
+            try
+            {
+                return await new HttpClientService<RootResponse<ResetPasswordOutput>, ResetPasswordInput>(ApiEndPointConstants.ServerBaseUrl, null, null, _GlobalSettings).PostAsync(ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.ResetPasswordAll, input);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("\\tERROR {0}", ex.Message);
+            }
+
+            return null;
+        }
     }
 }

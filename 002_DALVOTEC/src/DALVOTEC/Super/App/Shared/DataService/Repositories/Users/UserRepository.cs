@@ -1,6 +1,5 @@
 using DALVOTEC.Super.App.Shared.DatabaseHelper;
 using DALVOTEC.Super.App.Shared.DataService.Repositories.Users.Dto;
-using DALVOTEC.Super.Core.Shared.Auth;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics.CodeAnalysis;
 using System.Threading.Tasks;

@@ -1,0 +1,93 @@
+using DALVOTEC.Super.App.Shared.DataService.Repositories.Models;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+
+namespace DALVOTEC.Super.App.Shared.DataService.Http;
+
+/// <summary>
+/// One call to the portal. The answer is always a TOut (a RootResponse): when the call fails it
+/// carries Success false, and UnAuthorizedRequest true on a 401. JSON goes through Newtonsoft.
+/// </summary>
+public class HttpClientService<TOut, TIn> : IHttpClientService<TOut, TIn>
+{
+    private readonly string _baseUrl;
+    private readonly HttpMessageHandler _handler;
+    private readonly string _bearerToken;
+    private readonly MobileGlobalSettings _settings;
+
+    public HttpClientService(string baseUrl, HttpMessageHandler handler, string bearerToken, MobileGlobalSettings settings)
+    {
+        _baseUrl = baseUrl;
+        _handler = handler;
+        _bearerToken = bearerToken;
+        _settings = settings;
+    }
+
+    /// <summary>
+    /// The query builder holds the query string, starting with "?".
+    /// </summary>
+    public Task<TOut> GetAsync(string apiEndPoint, StringBuilder urlBuilder_, CacheRequest cacheRequest = null, CancellationToken cancellationToken = default)
+    {
+        return SendAsync(new HttpRequestMessage(HttpMethod.Get, Url(apiEndPoint) + urlBuilder_), cancellationToken);
+    }
+
+    public Task<TOut> PostAsync(string apiEndPoint, TIn inputParameter, CancellationToken cancellationToken = default)
+    {
+        var request = new HttpRequestMessage(HttpMethod.Post, Url(apiEndPoint))
+        {
+            Content = new StringContent(JsonConvert.SerializeObject(inputParameter), Encoding.UTF8, "application/json")
+        };
+        return SendAsync(request, cancellationToken);
+    }
+
+    private string Url(string apiEndPoint)
+    {
+        return Uri.IsWellFormedUriString(apiEndPoint, UriKind.Absolute) ? apiEndPoint : _baseUrl + apiEndPoint;
+    }
+
+    private async Task<TOut> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+    {
+        using var client = _handler != null ? new HttpClient(_handler, false) : new HttpClient();
+        if (!string.IsNullOrEmpty(_bearerToken))
+        {
+            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", _bearerToken);
+        }
+
+        HttpStatusCode status;
+        string body;
+        try
+        {
+            using var response = await client.SendAsync(request, cancellationToken);
+            status = response.StatusCode;
+            body = await response.Content.ReadAsStringAsync(cancellationToken);
+        }
+        catch (HttpRequestException ex)
+        {
+            Console.WriteLine("\tERROR {0}", ex.Message);
+            return Failure(false);
+        }
+
+        try
+        {
+            var answer = JsonConvert.DeserializeObject<TOut>(body);
+            if (answer != null)
+            {
+                return answer;
+            }
+        }
+        catch (JsonException)
+        {
+        }
+
+        return Failure(status == HttpStatusCode.Unauthorized);
+    }
+
+    private static TOut Failure(bool unAuthorizedRequest)
+    {
+        return new JObject { ["success"] = false, ["unAuthorizedRequest"] = unAuthorizedRequest }.ToObject<TOut>();
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.App.Shared.DataService.Repositories.Models
+{
+    public class CacheRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALVOTEC.Super.Authorization.Accounts.Dto
+{
+    public class ResetPasswordInput
+    {
+    }
+}
