@@ -4,11 +4,13 @@ using DALVOTEC.Super.App.Shared.DataService.Constants;
 namespace DALVOTEC.Super.Authorization.Accounts.Dto
 {
     /// <summary>
-    /// The legacy login result of the portal. RespCode 400 means the sign-in did not complete.
+    /// The legacy login result of the portal. RespCode 400 means the sign-in did not complete, and
+    /// RespStatus says why.
     /// </summary>
     public class OldUserLoginResult
     {
         public int RespCode { get; set; }
+        public string RespStatus { get; set; }
         public int LoginId { get; set; }
         public int SessionID { get; set; }
         public int SchoolID { get; set; }
