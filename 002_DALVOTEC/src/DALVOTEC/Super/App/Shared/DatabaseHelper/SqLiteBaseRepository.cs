@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using SQLite;
@@ -8,16 +9,35 @@ namespace DALVOTEC.Super.App.Shared.DatabaseHelper
     /// <summary>
     /// The table of T in the app's SQLite file, created on first use. A property named Id is the
     /// table's primary key, so rows with an Id can be found, updated and deleted. Every call runs
-    /// synchronously and returns a completed task.
+    /// synchronously and returns a completed task. All repositories of one file share its
+    /// connection, since the shared-cache mode locks a table against other connections.
     /// </summary>
     public class SqLiteBaseRepository<T> : ISqLiteBaseRepository<T> where T : new()
     {
+        private static readonly ConcurrentDictionary<string, SQLiteConnection> Connections = new ConcurrentDictionary<string, SQLiteConnection>();
+
         protected SQLiteConnection Database { get; }
 
         public SqLiteBaseRepository(IPath path)
         {
-            Database = new SQLiteConnection(path.GetDatabasePath(), Constants.Flags);
-            Database.CreateTable<T>(CreateFlags.ImplicitPK | CreateFlags.AutoIncPK);
+            Database = Connections.GetOrAdd(path.GetDatabasePath(), file => new SQLiteConnection(file, Constants.Flags));
+            // Creating a table while another call of the connection is still reading is refused as
+            // locked; it is tried again once that call is done.
+            lock (Database)
+            {
+                for (var attempt = 1; ; attempt++)
+                {
+                    try
+                    {
+                        Database.CreateTable<T>(CreateFlags.ImplicitPK | CreateFlags.AutoIncPK);
+                        break;
+                    }
+                    catch (SQLiteException ex) when (ex.Result == SQLite3.Result.Locked && attempt < 50)
+                    {
+                        System.Threading.Thread.Sleep(20);
+                    }
+                }
+            }
         }
 
         public Task DeleteItem(int id)
