@@ -1,5 +1,4 @@
 using System.Text.Json;
-using CommunityToolkit.Maui.Core.Platform;
 using DALVOTEC.Super.App.MAUI.Models;
 using DALVOTEC.Super.App.MelveZa.Converters;
 using DALVOTEC.Super.App.MelveZa.Services;
@@ -11,8 +10,6 @@ using DALVOTEC.Super.App.Shared.ServiceInterface;
 using DALVOTEC.Super.Authorization.Accounts.Dto;
 using DALVOTEC.Super.Core;
 using DALVOTEC.Super.ERPUser;
-using DALVOTEC.Super.Helpers;
-using Plugin.LocalNotification;
 
 namespace DALVOTEC.Super.App.MelveZa;
 
@@ -91,6 +88,14 @@ public partial class App : Application
             return;
         }
         
+        ApplyTheme(tenant.AppTheme);
+    }
+
+    /// <summary>
+    /// Puts the named theme (Dark, Default, PurpleLight, Blue or BlueLight) over the app's styles.
+    /// </summary>
+    public void ApplyTheme(string theme)
+    {
         var mergedDictionaries = Application.Current!.Resources.MergedDictionaries;
 
         if (mergedDictionaries != null)
@@ -100,7 +105,7 @@ public partial class App : Application
             mergedDictionaries.Clear();
             mergedDictionaries.Add(new DALVOTEC.Super.App.MelveZa.Themes.Styles());
 
-            switch (tenant.AppTheme)
+            switch (theme)
             {
                 case "Dark":
                     mergedDictionaries.Add(new DarkTheme());

@@ -2,7 +2,6 @@ using CommunityToolkit.Maui;
 using DALVOTEC.Super.App.MelveZa.Helpers;
 using DALVOTEC.Super.App.MelveZa.Pages;
 using DALVOTEC.Super.App.MelveZa.Pages.Common;
-using DALVOTEC.Super.App.MelveZa.Platforms.Android.PlateformServices;
 using DALVOTEC.Super.App.MelveZa.Platforms.Droid.CustomRenderer;
 using DALVOTEC.Super.App.MelveZa.Services;
 using DALVOTEC.Super.App.MelveZa.ViewModels;
@@ -142,7 +141,7 @@ public static class MauiProgram
         builder.Services.AddSingleton<AppShell>();
 
         //App Pages, as the name suggests.
-        builder.Services.AddTransient<StartPage>();
+        builder.Services.AddTransient<LandingPage>();
         builder.Services.AddTransient<DashboardPage>();
         builder.Services.AddTransient<StudentFeeSummary>();
         // MenuPage and AccountsPage are singletons, so each is built once. Any transient

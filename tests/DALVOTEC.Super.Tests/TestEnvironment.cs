@@ -1,6 +1,10 @@
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;
+using Xunit;
+
+// The app, its SQLite file and the server settings are process-wide, so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace DALVOTEC.Super.Tests
 {
@@ -10,11 +14,17 @@ namespace DALVOTEC.Super.Tests
     internal static class TestEnvironment
     {
         [ModuleInitializer]
-        internal static void Initialize()
+        internal static void Initialize() => FreshDataFolder();
+
+        /// <summary>
+        /// A new, empty LocalApplicationData, as on a phone the app was just installed on.
+        /// </summary>
+        internal static string FreshDataFolder()
         {
             var folder = Path.Combine(Path.GetTempPath(), "melveza-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", folder);
+            return folder;
         }
     }
 }

@@ -1,3 +1,11 @@
+using DALVOTEC.Super.App.MelveZa.ViewModels;
+using DALVOTEC.Super.App.MelveZa.ViewModels.Common;
+using DALVOTEC.Super.App.Shared;
+using DALVOTEC.Super.App.Shared.DataService.Constants;
+using DALVOTEC.Super.App.Shared.DataService.Repositories.Users;
+using DALVOTEC.Super.App.Shared.ServiceInterface;
+using DALVOTEC.Super.ERPUser;
+
 namespace DALVOTEC.Super.App.MelveZa.Pages;
 
 public partial class LandingPage : ContentPage

@@ -5,7 +5,7 @@ using Microsoft.Maui.Graphics;
 
 namespace DALVOTEC.Super.App.MelveZa.Pages;
 
-public partial class WebViewPage : ContentPageBase
+public partial class WebViewPage : ContentPage
 {
     WebViewModel _viewModel;
     public WebViewPage(WebViewModel viewModel)

@@ -33,7 +33,8 @@ namespace DALVOTEC.Super.App.MelveZa.Services
             _profileRepository = profileRepository;
 
 
-            _client = new HttpClient();
+            _httpsClientHandlerService = service;
+            _client = new HttpClient(_httpsClientHandlerService.GetPlatformMessageHandler());
 
             _serializerOptions = new JsonSerializerOptions
             {
@@ -61,7 +62,7 @@ namespace DALVOTEC.Super.App.MelveZa.Services
                                         new KeyValuePair<string, string>("packagename",loginRequest.packageName)
                                         };
 
-                using var req = new HttpRequestMessage(HttpMethod.Post, "https://api.campusdesk.example:9001/v1/userauth");
+                using var req = new HttpRequestMessage(HttpMethod.Post, NodeApiConsts.restapi + NodeApiConsts.loginapi);
 
                 req.Headers.Add("plateform", "maui");
 
@@ -226,7 +227,7 @@ namespace DALVOTEC.Super.App.MelveZa.Services
                                                        new KeyValuePair<string, string>("schoolid",requestDto.SchoolId.ToString()),
                                                        new KeyValuePair<string, string>("scode",requestDto.SchoolCode) };
 
-                using var req = new HttpRequestMessage(HttpMethod.Post, "https://api.campusdesk.example:9001/fee/pgconfig");
+                using var req = new HttpRequestMessage(HttpMethod.Post, NodeApiConsts.restapi + NodeApiConsts.pg_config);
 
                 req.Headers.Add("plateform", "maui");
 
@@ -266,7 +267,7 @@ namespace DALVOTEC.Super.App.MelveZa.Services
                                                        new KeyValuePair<string, string>("scode",requestDto.SchoolCode),
                                                        new KeyValuePair<string, string>("sessionid",requestDto.SessionId) };
 
-                using var req = new HttpRequestMessage(HttpMethod.Post, "https://api.campusdesk.example:9001/feeinfo");
+                using var req = new HttpRequestMessage(HttpMethod.Post, NodeApiConsts.restapi + NodeApiConsts.feeinfo);
 
                 req.Headers.Add("plateform", "maui");
 
@@ -324,7 +325,7 @@ namespace DALVOTEC.Super.App.MelveZa.Services
                                                        new KeyValuePair<string, string>("year",requestDto.Year),
                                                        new KeyValuePair<string, string>("month",requestDto.Month)};
 
-                using var req = new HttpRequestMessage(HttpMethod.Post, "https://api.campusdesk.example:9001/studentattendance");
+                using var req = new HttpRequestMessage(HttpMethod.Post, NodeApiConsts.restapi + NodeApiConsts.studentattendance);
 
                 req.Headers.Add("plateform", "maui");
 
@@ -384,7 +385,7 @@ namespace DALVOTEC.Super.App.MelveZa.Services
                                                         new KeyValuePair<string, string>("platform","android"),
                                                         new KeyValuePair<string, string>("usertypeid",requestDto.UserTypeId)};
 
-                using var req = new HttpRequestMessage(HttpMethod.Post, "https://api.campusdesk.example:9001/v1/userlogindata");
+                using var req = new HttpRequestMessage(HttpMethod.Post, NodeApiConsts.restapi + NodeApiConsts.userlogindata);
                 
                 req.Headers.Add("plateform", "maui");
 
@@ -430,7 +431,7 @@ namespace DALVOTEC.Super.App.MelveZa.Services
                                                  new KeyValuePair<string, string>("scode", requestDto.SchoolCode)
                                                 };
 
-                using var req = new HttpRequestMessage(HttpMethod.Post, "https://api.campusdesk.example:9001/forgetPassword");
+                using var req = new HttpRequestMessage(HttpMethod.Post, NodeApiConsts.restapi + NodeApiConsts.forgetPasswordApi);
 
                 req.Headers.Add("plateform", "maui");
 
@@ -477,7 +478,7 @@ namespace DALVOTEC.Super.App.MelveZa.Services
                                                  new KeyValuePair<string, string>("versionCode", requestDto.VersionCode)
                                                 };
 
-                using var req = new HttpRequestMessage(HttpMethod.Post, "https://api.campusdesk.example:9001/v1/validateOTP");
+                using var req = new HttpRequestMessage(HttpMethod.Post, NodeApiConsts.restapi + NodeApiConsts.validateOTP);
 
                 req.Headers.Add("plateform", "maui");
 
@@ -526,7 +527,7 @@ namespace DALVOTEC.Super.App.MelveZa.Services
                                                        new KeyValuePair<string, string>("token", loginRequest.Token),
                                                        new KeyValuePair<string, string>("scode",loginRequest.SchoolCode) };
 
-                using var req = new HttpRequestMessage(HttpMethod.Post, "https://api.campusdesk.example:9001/studentinfo");
+                using var req = new HttpRequestMessage(HttpMethod.Post, NodeApiConsts.restapi + NodeApiConsts.StudentProfile);
 
                 req.Headers.Add("plateform", "maui");
 
@@ -574,7 +575,7 @@ namespace DALVOTEC.Super.App.MelveZa.Services
                                                        new KeyValuePair<string, string>("discriminator",pGRequestDto.Discriminator),
                                                        new KeyValuePair<string, string>("feepostdatajson",Newtonsoft.Json.JsonConvert.SerializeObject(pGRequestDto.feepostdata)),};
 
-                using var req = new HttpRequestMessage(HttpMethod.Post, "https://api.campusdesk.example:9001/fee/pgrequestupdate");
+                using var req = new HttpRequestMessage(HttpMethod.Post, NodeApiConsts.restapi + NodeApiConsts.pgrequestupdate);
 
                 req.Headers.Add("plateform", "maui");
 
@@ -633,7 +634,7 @@ namespace DALVOTEC.Super.App.MelveZa.Services
                                                  new KeyValuePair<string, string>("picturefor",pictureFor)
                                                 };
 
-                using var req = new HttpRequestMessage(HttpMethod.Post, NodeApiConsts.upload_url + "profile/getimage");
+                using var req = new HttpRequestMessage(HttpMethod.Post, NodeApiConsts.upload_url + NodeApiConsts.getimage);
 
                 req.Headers.Add("plateform", "maui");
 

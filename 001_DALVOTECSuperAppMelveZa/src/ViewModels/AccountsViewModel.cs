@@ -4,7 +4,6 @@ using DALVOTEC.Super.App.Shared.DataService.Constants;
 using DALVOTEC.Super.App.Shared.DataService.Repositories.Users;
 using DALVOTEC.Super.App.Shared.DataService.Repositories.Users.Dto;
 using DALVOTEC.Super.App.Shared.ServiceInterface;
-using DALVOTEC.Super.Authorization.Sessions;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;

@@ -7,17 +7,11 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using DALVOTEC.Super.App.Shared;
 using DALVOTEC.Super.App.Shared.DataService.Constants;
-using DALVOTEC.Super.App.Shared.NodeServices;
 using DALVOTEC.Super.App.Shared.ServiceInterface;
 using DALVOTEC.Super.App.Shared.Services;
 using Microsoft.Maui.Controls;
 using CommunityToolkit.Mvvm.Input;
-using DALVOTEC.Super.App.Shared.Models;
-using DALVOTEC.Super.App.Shared.Common;
 using System.Text.Json;
-using DALVOTEC.Super.App.Models;
-using static DALVOTEC.Super.App.Shared.Models.UserLoginInfoDto;
-using DALVOTEC.Super.Popups;
 
 namespace DALVOTEC.Super.App.MelveZa.ViewModels
 {

@@ -1,20 +1,15 @@
 using Abp.Application.Services.Dto;
 using Abp.ObjectMapping;
 using CommunityToolkit.Mvvm.Messaging;
-using CoreReport;
 using DALVOTEC.Super.App;
 using DALVOTEC.Super.App.Shared;
+using DALVOTEC.Super.App.Shared.Constants;
 using DALVOTEC.Super.App.Shared.DataService.Models.PaymentGateway;
-using DALVOTEC.Super.App.Shared.PaymentGateway;
 using DALVOTEC.Super.App.Shared.ServiceInterface;
 using DALVOTEC.Super.Core;
 using DALVOTEC.Super.ERPUser;
-using DALVOTEC.Super.ERPUser.Models;
 using DALVOTEC.Super.OldDB;
 using DALVOTEC.Super.PaymentGateway;
-using DALVOTEC.Super.PaymentGateway.PaymentGatewayRequestResponseDtos;
-using DALVOTEC.Super.Services.UserActvityLogService;
-using Java.Util;
 using Newtonsoft.Json;
 using PayFast;
 using System;
@@ -217,7 +212,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
                     transactionOutput.scode = MobileGlobalSettings.UserInfoDto.TenantName;
                     transactionOutput.schoolid = MobileGlobalSettings.UserInfoDto.SchoolId;
 
-                    string serverpath = "https://portal.payportal.example/Pay/ProcessRequest";
+                    string serverpath = ApiEndPointConstants.ServerBaseUrl + ApiEndPointConstants.PaymentProcess;
                     // The request's ToString() supplies the query string, so the URL is exactly as
                     // complete as that method makes it.
                     serverpath += "?" + pgPayRequest.ToString();

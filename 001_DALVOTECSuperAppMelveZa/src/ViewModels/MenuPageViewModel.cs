@@ -9,8 +9,6 @@ using System.Windows.Input;
 using Microsoft.Maui.Controls;
 using DALVOTEC.Super.App.Shared;
 using DALVOTEC.Super.App.MelveZa.ViewModels;
-using DALVOTEC.Super.App.MelveZa.Notification;
-using DALVOTEC.Super.Application.Shared.Services;
 using DALVOTEC.Super.App.Shared.ServiceInterface;
 using DALVOTEC.Super.App.Shared.DataService.Constants;
 using DALVOTEC.Super.App.Shared.DataService.Repositories.Users.Dto;

@@ -3,7 +3,6 @@ using System;
 using System.Threading.Tasks;
 using DALVOTEC.Super.App.Shared.ServiceInterface;
 using System.Windows.Input;
-using DALVOTEC.Super.App.Shared.Pages.Payment;
 
 namespace DALVOTEC.Super.App.MelveZa.ViewModels
 {

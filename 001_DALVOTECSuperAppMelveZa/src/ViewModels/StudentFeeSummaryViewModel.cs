@@ -7,10 +7,8 @@ using DALVOTEC.Super.Core;
 using DALVOTEC.Super.ERPUser;
 using DALVOTEC.Super.PaymentGateway;
 using DALVOTEC.Super.PaymentGateway.Dtos;
-using UINotification = DALVOTEC.Super.App.Shared.MobileNotification;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
-using static Microsoft.Maui.Controls.Compatibility.Platform.Android.DatePickerRenderer;
 using System;
 
 namespace DALVOTEC.Super.App.MelveZa.ViewModels

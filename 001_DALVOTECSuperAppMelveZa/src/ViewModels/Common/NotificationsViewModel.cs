@@ -6,7 +6,6 @@ using DALVOTEC.Super.ERPUser;
 using DALVOTEC.Super.OldDB;
 using DALVOTEC.Super.OldDB.Communication.Dto;
 using DALVOTEC.Super.OldDb;
-using DALVOTEC.Super.ResultModel;
 using System.Collections.ObjectModel;
 using System.Text.Json;
 

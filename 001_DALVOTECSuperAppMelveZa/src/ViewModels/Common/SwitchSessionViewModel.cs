@@ -5,8 +5,6 @@ using DALVOTEC.Super.App.Shared;
 using DALVOTEC.Super.App.Shared.ServiceInterface;
 using DALVOTEC.Super.OldDB.Communication.Dto;
 using System.Windows.Input;
-using DALVOTEC.Super.App.Shared.ApplicationServices.NodeService.Dto;
-using DALVOTEC.Super.App.MelveZa.Services.Auth;
 
 namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
 {

@@ -6,8 +6,6 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using CommunityToolkit.Mvvm.ComponentModel;
-using DALVOTEC.Super.App.MelveZa.Views.Gallery;
-using DALVOTEC.Super.App.MelveZa.Views.Message;
 using DALVOTEC.Super.App.Shared;
 using DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers;
 using DALVOTEC.Super.App.Shared.ServiceInterface;

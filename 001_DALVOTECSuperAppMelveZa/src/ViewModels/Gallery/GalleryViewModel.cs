@@ -3,7 +3,6 @@ using CommunityToolkit.Mvvm.Input;
 using DALVOTEC.Super.App.Shared;
 using DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers;
 using DALVOTEC.Super.App.Shared.ServiceInterface;
-using DALVOTEC.Super.Baseliss.Dto;
 using DALVOTEC.Super.OldDB;
 using DALVOTEC.Super.OldDb.Website.Dto;
 using System.Collections.ObjectModel;
