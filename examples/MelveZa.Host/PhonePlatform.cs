@@ -1,17 +1,20 @@
 using System.Reflection;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
+using Microsoft.Maui.Controls.Internals;
 
 namespace MelveZa.Host;
 
 /// <summary>
 /// The phone platform's part, on plain net10.0 where MAUI has none: a main thread (dispatcher),
 /// the device services the app reads (app and device details, its folders, the share sheet),
-/// the app's window with its start, and the page that is showing, which it makes appear as a
-/// phone shows a page.
+/// the app's window with its start, its dialogs, and the page that is showing, which it makes
+/// appear as a phone shows a page.
 /// </summary>
 public class PhonePlatform
 {
+    private const string DisplayAlertKey = "Microsoft.Maui.Controls.DisplayAlert";
     private Page _shown;
+    private IMauiContext _context;
 
     public Application Application { get; private set; }
     public Window Window { get; private set; }
@@ -21,6 +24,17 @@ public class PhonePlatform
     /// What the app handed to the share sheet.
     /// </summary>
     public List<ShareRequestBase> Shared { get; } = new();
+
+    /// <summary>
+    /// The dialogs the app showed, as "title: message".
+    /// </summary>
+    public List<string> Alerts { get; } = new();
+
+    /// <summary>
+    /// The user's answer to a dialog with two buttons: true taps its accept button. By default the
+    /// user accepts.
+    /// </summary>
+    public Func<AlertArguments, bool> AnswerAlert { get; set; } = _ => true;
 
     /// <summary>
     /// Exceptions that reached the main thread unhandled; a phone would report them.
@@ -61,9 +75,13 @@ public class PhonePlatform
     public Page Start(MauiApp mauiApp)
     {
         Services = mauiApp.Services;
+        _context = new MauiContext(new PlatformServices(this, Services));
         var application = Services.GetRequiredService<IApplication>();
         Application = (Application)application;
-        Window = (Window)application.CreateWindow(new ActivationState(new MauiContext(Services)));
+        Window = (Window)application.CreateWindow(new ActivationState(_context));
+        Window.Handler = new HeadlessHandler(_context);
+        var alertManager = typeof(Window).GetProperty("AlertManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Window);
+        alertManager.GetType().GetMethod("Subscribe").Invoke(alertManager, null);
         ((IWindow)Window).Created();
         ((IWindow)Window).Activated();
         return ShowingPage();
@@ -76,6 +94,7 @@ public class PhonePlatform
     public Page ShowingPage()
     {
         var page = Window.Page;
+        page.Handler ??= new HeadlessHandler(_context);
         if (page.Navigation.ModalStack.Count > 0)
         {
             page = page.Navigation.ModalStack[^1];
@@ -93,6 +112,75 @@ public class PhonePlatform
         }
 
         return page;
+    }
+
+    private Task<bool> ShowAlert(Page page, AlertArguments alert)
+    {
+        lock (Alerts)
+        {
+            Alerts.Add($"{alert.Title}: {alert.Message}");
+        }
+
+        Console.WriteLine($"Dialog: {alert.Title}: {alert.Message}");
+        return Task.FromResult(alert.Accept != null && AnswerAlert(alert));
+    }
+
+    /// <summary>
+    /// The app's services, with the platform's dialogs.
+    /// </summary>
+    private class PlatformServices : IServiceProvider, IKeyedServiceProvider
+    {
+        private readonly PhonePlatform _platform;
+        private readonly IServiceProvider _services;
+
+        public PlatformServices(PhonePlatform platform, IServiceProvider services)
+        {
+            _platform = platform;
+            _services = services;
+        }
+
+        public object GetService(Type serviceType) => _services.GetService(serviceType);
+
+        public object GetKeyedService(Type serviceType, object serviceKey) =>
+            DisplayAlertKey.Equals(serviceKey) ? new Func<Page, AlertArguments, Task<bool>>(_platform.ShowAlert) : ((IKeyedServiceProvider)_services).GetKeyedService(serviceType, serviceKey);
+
+        public object GetRequiredKeyedService(Type serviceType, object serviceKey) =>
+            GetKeyedService(serviceType, serviceKey) ?? throw new InvalidOperationException($"No service {serviceType} for {serviceKey}");
+    }
+
+    /// <summary>
+    /// What makes a window or page shown on this platform: it draws nothing.
+    /// </summary>
+    private class HeadlessHandler : IViewHandler
+    {
+        public HeadlessHandler(IMauiContext context) => MauiContext = context;
+
+        public IMauiContext MauiContext { get; private set; }
+        public IElement VirtualView { get; private set; }
+        IView IViewHandler.VirtualView => VirtualView as IView;
+        public object PlatformView => null;
+        public object ContainerView => null;
+        public bool HasContainer { get; set; }
+
+        public void SetMauiContext(IMauiContext mauiContext) => MauiContext = mauiContext;
+        public void SetVirtualView(IElement view) => VirtualView = view;
+        public void UpdateValue(string property)
+        {
+        }
+
+        public void Invoke(string command, object args = null)
+        {
+        }
+
+        public void DisconnectHandler()
+        {
+        }
+
+        public Size GetDesiredSize(double widthConstraint, double heightConstraint) => Size.Zero;
+
+        public void PlatformArrange(Rect frame)
+        {
+        }
     }
 
     /// <summary>

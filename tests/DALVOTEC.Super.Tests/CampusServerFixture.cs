@@ -41,6 +41,7 @@ namespace DALVOTEC.Super.Tests
         /// </summary>
         public static ServiceProvider SharedServices()
         {
+            TestEnvironment.FreshDataFolder();
             var services = new ServiceCollection();
             services.AddSharedPages();
             services.AddSingleton<MobileGlobalSettings>();

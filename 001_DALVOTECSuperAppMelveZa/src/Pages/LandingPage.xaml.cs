@@ -41,7 +41,6 @@ public partial class LandingPage : ContentPage
         BindingContext = new LandingViewModel(
             userRepository, globalSettings, userMenuRepository,
             nodeService, navigationService, alertService, eRPUserAppService, userSessionRepository);
-        InitAsync();
     }
     /// <summary>
     /// Runs from the constructor without being awaited, so the page is already constructed when the

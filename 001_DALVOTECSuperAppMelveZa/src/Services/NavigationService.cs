@@ -30,17 +30,27 @@ public class NavigationService : INavigationService
 
     public async Task NavigateToAsync(string route, IDictionary<string, object> routeParameters = null)
     {
+        var segments = route.Split('/', StringSplitOptions.RemoveEmptyEntries).ToList();
         var parameters = new ShellNavigationQueryParameters();
         foreach (var parameter in routeParameters ?? new Dictionary<string, object>())
         {
             parameters.Add(parameter.Key, parameter.Value);
         }
 
-        var segments = route.Split('/', StringSplitOptions.RemoveEmptyEntries).ToList();
-        if (route.StartsWith("//") && Shell.Items.SelectMany(i => i.Items).SelectMany(s => s.Items).Any(c => c.Route == segments[0]))
+        var shellContent = Shell.Items.SelectMany(i => i.Items).SelectMany(s => s.Items).FirstOrDefault(c => c.Route == segments[0]);
+        if (route.StartsWith("//") && shellContent != null)
         {
             await PopModalsAsync();
             await Shell.GoToAsync("//" + string.Join("/", segments), parameters);
+            if (segments.Count > 1)
+            {
+                // The shell hands the parameters to the last page only; "//A//B" means them for A
+                // as well.
+                var page = (BindableObject)((IShellContentController)shellContent).GetOrCreateContent();
+                ApplyQueryProperties(page, parameters);
+                ApplyQueryProperties(page.BindingContext, parameters);
+            }
+
             return;
         }
 
@@ -62,6 +72,17 @@ public class NavigationService : INavigationService
         }
 
         await Shell.GoToAsync(string.Join("/", segments), parameters);
+    }
+
+    private static void ApplyQueryProperties(object target, IDictionary<string, object> parameters)
+    {
+        foreach (var attribute in target?.GetType().GetCustomAttributes(typeof(QueryPropertyAttribute), true).Cast<QueryPropertyAttribute>() ?? [])
+        {
+            if (parameters.TryGetValue(attribute.QueryId, out var value))
+            {
+                target.GetType().GetProperty(attribute.Name)?.SetValue(target, value);
+            }
+        }
     }
 
     private static async Task PopModalsAsync()

@@ -74,7 +74,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
             {
                 // No confirmation prompt is shown when the picked account is already the current
                 // one; a null value would throw here.
-                if (_globalSettings.UserInfoDto.UserId != value.UserId)
+                if (value != null && _globalSettings.UserInfoDto.UserId != value.UserId)
                 {
                     _selectedMenuItem = value;
                     MenuListSelectionChanged(SelectedMenuItem);
@@ -107,6 +107,8 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
 
                 if (answer && userData != null)
                 {
+                    // The stored row, not the listed one, whose Name carries the user name for display.
+                    userData = _userRepository.GetListAll().Result.First(u => u.UserId == userData.UserId);
                     // Tenant, user, session and user type are all set before menus are loaded,
                     // because later steps read UserInfoDto.UserId.
                     _globalSettings.SetTenant(userData.TenantName);
@@ -166,8 +168,9 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
             // Menus and users are cleared before going to tenant selection, so no saved account
             // remains.
             await _userMenuRepository.DeleteAll();
+            await _userSessionRepository.DeleteAll();
             await _userRepository.DeleteAll();
-            await NavigationService.TenantRedirectAsync();
+            await NavigationService.LogoutAsync();
         }
 
         private async void RemoveAccountExecute(UserInfoDto userInfoDto)
@@ -178,13 +181,14 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
                 // Menu rows are deleted before the user row, and the item leaves the visible list
                 // only after both deletions.
                 await _userMenuRepository.DeleteUserData(userInfoDto.UserId);
+                await _userSessionRepository.DeleteUserData(userInfoDto.UserId);
                 await _userRepository.DeleteUserData(userInfoDto.UserId);
                 UserInfoList.Remove(userInfoDto);
 
                 // Once the last account is removed, the user is sent back to tenant selection.
                 if (UserInfoList.Count <= 0)
                 {
-                    await NavigationService.TenantRedirectAsync();
+                    await NavigationService.LogoutAsync();
                 }
             }
         }

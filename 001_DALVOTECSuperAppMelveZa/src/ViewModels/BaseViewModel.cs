@@ -70,15 +70,9 @@ public abstract partial class BaseViewModel : ObservableObject, INotifyPropertyC
 		OnPropertyChanged(propertyName);
 		return true;
 	}
-	public event PropertyChangedEventHandler PropertyChanged;
 	protected void OnPropertyChanged([CallerMemberName] string propertyName = "", bool force = false)
 	{
-		var changed = PropertyChanged;
-		if (changed == null && !force)
-		{
-			return;
-		}
-		changed.Invoke(this, new PropertyChangedEventArgs(propertyName));
+		OnPropertyChanged(new PropertyChangedEventArgs(propertyName));
 	}
 	public virtual void OnAppearing(object parameter)
 	{

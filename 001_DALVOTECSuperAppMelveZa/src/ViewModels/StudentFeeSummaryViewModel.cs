@@ -168,12 +168,11 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
                         RefId = MobileGlobalSettings.UserInfoDto.RefId,
                         SessionId = MobileGlobalSettings.UserInfoDto.SessionId
                     });
-                    // On an expired token the user logs in again and the load restarts through
-                    // RefreshCommand, so this method runs again from the start.
+                    // On an expired token the user is sent to log in again; the fees load again
+                    // when the summary next appears.
                     if (res.UnAuthorizedRequest)
                     {
                         await NavigationService.ReLoginOnTokenExpiry();
-                        RefreshCommand.Execute(this);
                         return;
                     }
                     if (res != null)

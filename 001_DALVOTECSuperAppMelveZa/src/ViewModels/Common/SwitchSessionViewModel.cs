@@ -3,6 +3,7 @@ using CommunityToolkit.Mvvm.Input;
 using DALVOTEC.Super.App.Shared.DataService.Constants;
 using DALVOTEC.Super.App.Shared;
 using DALVOTEC.Super.App.Shared.ServiceInterface;
+using DALVOTEC.Super.App.Shared.DataService.Repositories.Users;
 using DALVOTEC.Super.OldDB.Communication.Dto;
 using System.Windows.Input;
 
@@ -12,8 +13,9 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
     {
         public SwitchSessionViewModel(INodeService nodeService
             , MobileGlobalSettings globalSettings
-            , INavigationService navigationService, IAlertService alertService) : base(navigationService)
+            , INavigationService navigationService, IAlertService alertService, IUserRepository userRepository) : base(navigationService)
         {
+            _userRepository = userRepository;
             AlertService = alertService;
             MobileGlobalSettings = globalSettings;
             NodeService = nodeService;
@@ -21,6 +23,8 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
 
             Sessions = MobileGlobalSettings.SessionList;
         }
+
+        private readonly IUserRepository _userRepository;
 
         public IList<Sessionlist> Sessions { get; set; }
 
@@ -86,6 +90,11 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
             // Changes the shared user info in place, so everything holding MobileGlobalSettings
             // sees the new session.
             MobileGlobalSettings.UserInfoDto.SessionId = SelectedSession.sessionID.ToString();
+            MobileGlobalSettings.SetSessionId(MobileGlobalSettings.UserInfoDto.SessionId);
+            // The stored sign-in keeps the session, so it is still chosen when the app starts again.
+            _userRepository.DeleteUserData(MobileGlobalSettings.UserInfoDto.UserId);
+            _userRepository.SaveItem(MobileGlobalSettings.UserInfoDto);
+            IsSaveEnabled = false;
 
             var pages = Shell.Current.Navigation.NavigationStack.ToArray();
 
