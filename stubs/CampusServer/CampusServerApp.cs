@@ -143,7 +143,7 @@ public static class CampusServerApp
         app.MapPost(Portal + "PGPayment/CreateTransaction", (HttpContext http, PGPaymentTransactionInput input) => Authorized(store, http, session =>
         {
             var student = Student(store, session, input.EnrollNo);
-            var amount = input.SemesterDetails?.Sum(s => s.amount + s.latefeeamount) ?? 0;
+            var amount = input.SemesterDetails?.Sum(s => s.amount) ?? 0;
             if (student == null || input.MainAccountId != session.Tenant.SchoolId || amount <= 0)
             {
                 return Fail("The payment request is not valid.");

@@ -11,6 +11,7 @@ using DALVOTEC.Super.App.Shared.DataService.Constants;
 using DALVOTEC.Super.App.Shared.DataService.Repositories.Users;
 using DALVOTEC.Super.App.Shared.DataService.Repositories.Users.Dto;
 using DALVOTEC.Super.App.Shared.ServiceInterface;
+using DALVOTEC.Super.ERPUser;
 using MelveZa.Host;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
@@ -36,14 +37,11 @@ namespace DALVOTEC.Super.Tests
         /// </summary>
         private static void SavedSignIns(IServiceProvider services)
         {
-            var users = services.GetRequiredService<IUserRepository>();
-            var menus = services.GetRequiredService<IUserMenuRepository>();
-            var sessions = services.GetRequiredService<IUserSessionRepository>();
-            foreach (var (id, name, type, when) in new[] { ("11", "asha01", "2", 1), ("12", "thabo.m", "3", 2) })
+            services.GetRequiredService<MobileGlobalSettings>().SetTenantId(1);
+            var portal = services.GetRequiredService<IERPUserAppService>();
+            foreach (var (user, password, type) in new[] { ("asha01", "Asha@123", 2), ("thabo.m", "Teach@123", 3) })
             {
-                users.SaveItem(new UserInfoDto { UserId = id, UserName = name, Name = name, TenantId = "1", TenantName = "ERPDEMO", SessionId = "20262027", UserTypeId = type, LastUpdateDate = DateTime.Today.AddDays(when) }).Wait();
-                menus.SaveItem(new Menulist { userid = id, menuName = "SMS History", tagname = "sms" }).Wait();
-                sessions.SaveItem(new Sessionlist { userid = id, sessionID = 20262027, sessionName = "2026-2027" }).Wait();
+                portal.AuthenticationAll(new LoginRequest { userid = user, Password = password, usertypeid = type, TenantId = 1, scode = "ERPDEMO" }).Wait();
             }
         }
 

@@ -162,7 +162,7 @@ namespace DALVOTEC.Super.Tests
             var transaction = await _portal.GetPaymentTransaction(new PGRequestDto
             {
                 RefId = "5001", SchoolId = "101", SchoolCode = "ERPDEMO", SessionId = "20262027", Discriminator = "All", MobileNo = "0825550111",
-                feepostdata = new() { new PGRequestFee { semesterid = 2, amount = 12000, latefeeamount = 500 } }
+                feepostdata = new() { new PGRequestFee { semesterid = 2, amount = 12500, latefeeamount = 500 } }
             });
 
             Assert.Equal("ERPDEMO", transaction.scode);

@@ -91,7 +91,7 @@ public partial class DashboardPage : ContentPage
                     }
                     else
                     {
-                        base.BindingContext = new DashboardViewModel(_NodeService, _navigationService, _MobileGlobalSettings);
+                        base.BindingContext = new DashboardViewModel(_NodeService, _navigationService, _MobileGlobalSettings, _eRPUserAppService);
                     }
                 };
             }
@@ -186,7 +186,9 @@ public partial class DashboardPage : ContentPage
     {
         // The timer starts only with more than one banner both in the bound list and in the
         // settings; ChangeCarouselItem repeats these checks on each tick.
-        if (carouselView.ItemsSource != null && carouselView.ItemsSource.ToDynamicList().Count > 1 && _MobileGlobalSettings.UserLoginDashboardData.BannerMessages != null && _MobileGlobalSettings.UserLoginDashboardData.BannerMessages.Count > 1)
+        // Banners arrive after the page appears, so the timer runs from the start; each tick
+        // checks the banners.
+        if (_Timer == null)
         {
             // Due time 0 makes the first tick fire at once, moving to index 1 (or wrapping)
             // immediately, then every 3000 ms.

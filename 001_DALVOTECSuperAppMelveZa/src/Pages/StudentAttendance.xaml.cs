@@ -26,6 +26,9 @@ public partial class StudentAttendance : ContentPage
         {
             TextColor = Colors.Red
         };
+        // The month first shown is fetched as well, not only the months the user moves to.
+        _viewModel.SelectedYear = Calendar.DisplayDate.Year;
+        _viewModel.SelectedMonth = Calendar.DisplayDate.Month;
     }
     private string currentUserId { get; set; } = string.Empty;
     private void Calendar_ViewChanged(object sender, Syncfusion.Maui.Calendar.CalendarViewChangedEventArgs e)

@@ -39,6 +39,7 @@ namespace DALVOTEC.Super.App.MelveZa.Services
             _serializerOptions = new JsonSerializerOptions
             {
                 PropertyNamingPolicy = JsonNamingPolicy.CamelCase,
+                IncludeFields = true,
                 WriteIndented = true
             };
         }

@@ -36,7 +36,11 @@ public abstract partial class BaseViewModel : ObservableObject, INotifyPropertyC
 	/// kept.
 	/// </summary>
 	public PayFast.PayFastSettings _payFastSettings { get => PayFastSettings(); }
-	public AggrePay.AggrePaySettings _aggrepayUSettings { get => AggrePaySettings(); }
+	/// <summary>
+	/// Kept for the app's lifetime, so the settings one view model reads in are there for the payment.
+	/// </summary>
+	public AggrePay.AggrePaySettings _aggrepayUSettings { get => _aggrePaySettings; }
+	private static readonly AggrePay.AggrePaySettings _aggrePaySettings = AggrePaySettings();
 	private static PayFast.PayFastSettings PayFastSettings()
 	{
         return new PayFast.PayFastSettings()

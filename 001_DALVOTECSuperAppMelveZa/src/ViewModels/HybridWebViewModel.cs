@@ -130,13 +130,6 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
                 {
                     await Execute();
                 });
-            else
-            {
-                Task.Run(async () =>
-                {
-                    await AlertService.ShowAlertAsync("Warning", "Transaction error, please re-try or contact to administrator.", "OK");
-                });
-            }
         }
 
         /// <summary>
@@ -217,14 +210,8 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
                     // complete as that method makes it.
                     serverpath += "?" + pgPayRequest.ToString();
 
-                    // The URL goes in BaseUrl with no Html, so what the page shows depends on how
-                    // the web view loads a base URL alone.
-                    HtmlWebViewSource htmlWebViewSource = new HtmlWebViewSource()
-                    {
-                        BaseUrl = serverpath,
-                        BindingContext = this
-                    };
-                    Source = htmlWebViewSource;
+                    // The web view opens the payment page at that address.
+                    Source = GetUrl(serverpath);
                 }
             }
             catch (Exception ex)

@@ -144,20 +144,17 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
                     });
                 if (attendanceResult != null)
                 {
-                    _holidaysList = attendanceResult.Result.Holidays;
+                    // Holidays are asked for until they come, and kept for the months after.
+                    if (attendanceResult.Result.Holidays.Any())
+                        _holidaysList = attendanceResult.Result.Holidays;
                     foreach (var day in attendanceResult.Result.AttendancePagedResultDto.Select(x=>x.AttDate))
                         AttendanceDates.Add(day);
-                    // When the server sends no holidays, one placeholder entry is added, so the
-                    // list is never empty after this point.
-                    if (!_holidaysList.Any())
-                        _holidaysList.Add(new HolidayDto { HolidayDate = Convert.ToDateTime(DateTime.Now.Year.ToString() + "-08-15"), HolidayDateTo = Convert.ToDateTime("2023-09-15") });
                     // The callback is replaced on every fetch and captures this result, so each
                     // day is judged only against the latest month's records.
                     AttendanceMarked = date =>
                     {
-                        // Only the start and end dates of a holiday are matched, so days inside a
-                        // range are not shown as holidays.
-                        if (_holidaysList.Where(x => x.HolidayDate == date.Date || x.HolidayDateTo == date.Date).Count() > 0)
+                        // Every day from a holiday's start to its end is a holiday.
+                        if (_holidaysList.Where(x => x.HolidayDate <= date.Date && date.Date <= (x.HolidayDateTo ?? x.HolidayDate)).Count() > 0)
                             return new CalendarIconDetails
                             {
                                 Icon = CalendarIcon.Custom,

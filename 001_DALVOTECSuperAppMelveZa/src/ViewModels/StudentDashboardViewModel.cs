@@ -174,7 +174,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
                 ProfileName = MobileGlobalSettings.UserInfoDto.Name;
                 // The whole UserInfoDto is appended after the section, so the text ends with that
                 // object's string form.
-                ProfileDescription = $"{MobileGlobalSettings.UserInfoDto.Course}-{MobileGlobalSettings.UserInfoDto.Section}{MobileGlobalSettings.UserInfoDto}";
+                ProfileDescription = $"{MobileGlobalSettings.UserInfoDto.Course}-{MobileGlobalSettings.UserInfoDto.Section}";
             }
             catch (Exception ex)
             {

@@ -197,7 +197,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
                                     // truncated to a whole number first: debits 1500.75 and
                                     // credits 500 give 1000. A group at zero or below counts as
                                     // settled: it starts checked and cannot be changed.
-                                    var sumofTotalFeeSelective = (decimal)(int)feeInfo.feeDetail.Where(s => s.cdflag == "D").Sum(d => d.amount) - feeInfo.feeDetail.Where(s => s.cdflag == "C").Sum(d => d.amount);
+                                    var sumofTotalFeeSelective = feeInfo.feeDetail.Where(s => s.cdflag == "D").Sum(d => d.amount) - feeInfo.feeDetail.Where(s => s.cdflag == "C").Sum(d => d.amount);
                                     var group = new FeeGroup(feeInfo.semesterid,
                                         feeInfo.semesterName,
                                         feeInfo.semesterQGroupId,
@@ -214,7 +214,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
                                     // in the group, so the checked and enabled state follows the
                                     // combined amount.
                                     groupSummary.AddRange(feeInfo.feeDetail);
-                                    var sumofTotalFeeSelective = (decimal)(int)groupSummary.Where(s => s.cdflag == "D").Sum(d => d.amount) - groupSummary.Where(s => s.cdflag == "C").Sum(d => d.amount);
+                                    var sumofTotalFeeSelective = groupSummary.Where(s => s.cdflag == "D").Sum(d => d.amount) - groupSummary.Where(s => s.cdflag == "C").Sum(d => d.amount);
                                     groupSummary.IsChecked = sumofTotalFeeSelective <= 0;
                                     groupSummary.IsEnabled = sumofTotalFeeSelective > 0;
 
@@ -351,12 +351,12 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
                 // Despite their names, SumcreditAmount holds the debits and SumDebitAmount the
                 // credits; the label shows debits minus credits. Each sum is truncated to an int
                 // for each group before being added up.
-                var SumcreditAmount = 0;
-                var SumDebitAmount = 0;
+                var SumcreditAmount = 0m;
+                var SumDebitAmount = 0m;
                 foreach (var feeList in _feeGroupList.Where(s => s.IsEnabled && s.IsPaid))
                 {
-                    SumcreditAmount += (int)feeList.Where(s => s.cdflag == "D").Sum(d => d.amount);
-                    SumDebitAmount += (int)feeList.Where(s => s.cdflag == "C").Sum(d => d.amount);
+                    SumcreditAmount += feeList.Where(s => s.cdflag == "D").Sum(d => d.amount);
+                    SumDebitAmount += feeList.Where(s => s.cdflag == "C").Sum(d => d.amount);
                 }
                 // For example, debits 3000 and credits 500 over the selected groups give "Pay Fee
                 // -2500/-".

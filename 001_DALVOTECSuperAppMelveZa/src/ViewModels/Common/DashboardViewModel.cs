@@ -2,6 +2,11 @@ using DALVOTEC.Super.App.Shared;
 using DALVOTEC.Super.App.Shared.DataService;
 using DALVOTEC.Super.App.Shared.DataService.Constants;
 using DALVOTEC.Super.App.Shared.ServiceInterface;
+using DALVOTEC.Super.App.MelveZa.Models;
+using DALVOTEC.Super.ERPUser;
+using DALVOTEC.Super.OldDB;
+using DALVOTEC.Super.Students.Dtos;
+using System.Collections.ObjectModel;
 using DALVOTEC.Super.Core;
 using System.Windows.Input;
 
@@ -69,9 +74,48 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
                 OnPropertyChanged();
             }
         }
+
+        /// <summary>
+        /// The school's banners from the portal, which the dashboard turns through.
+        /// </summary>
+        public ObservableCollection<BannerData> BannerList { get; } = new ObservableCollection<BannerData>();
         #endregion
 
         #region Methods..
+        private async void GetBannerData()
+        {
+            try
+            {
+                var res = await ERPAppUserService.GetBannerData(new BaseInput
+                {
+                    MainAccountId = Convert.ToInt32(MobileGlobalSettings.UserInfoDto.SchoolId),
+                    EnrollNo = Convert.ToInt64(MobileGlobalSettings.UserInfoDto.RefId),
+                    SessionId = Convert.ToInt32(MobileGlobalSettings.UserInfoDto.SessionId),
+                    Plateform = 1,
+                });
+                if (res != null && res.UnAuthorizedRequest)
+                {
+                    await NavigationService.ReLoginOnTokenExpiry();
+                    return;
+                }
+
+                if (res?.Result != null)
+                {
+                    // The page's carousel turns through the banners kept in the settings.
+                    MobileGlobalSettings.UserLoginDashboardData ??= new StudentDashboardDataDto();
+                    MobileGlobalSettings.UserLoginDashboardData.BannerMessages = res.Result;
+                    BannerList.Clear();
+                    foreach (var item in res.Result)
+                    {
+                        BannerList.Add(new BannerData { backgroundurl = item.BackgroundUrl, menuindex = item.AppMenuOrder, menuName = item.AppMenuName, msg = item.MsgText, tagname = item.TagName, ImageUrl = item.ImageUrl ?? item.BackgroundUrl });
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
         /// <summary>
         /// Fills the profile text from the stored user, then fetches the photo. The constructor
         /// doesn't await this, so it returns before the photo arrives.
@@ -132,9 +176,10 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
             await NavigationService.PushModalAsync($"{PageEnum.WebVideos}");
         }
         #endregion
-        public DashboardViewModel(INodeService nodeService, INavigationService navigationService, MobileGlobalSettings mobileGlobalSettings) : base(navigationService)
+        public DashboardViewModel(INodeService nodeService, INavigationService navigationService, MobileGlobalSettings mobileGlobalSettings, IERPUserAppService eRPUserAppService) : base(navigationService)
         {
             NodeService = nodeService;
+            ERPAppUserService = eRPUserAppService;
             MobileGlobalSettings = mobileGlobalSettings;
             GalleryVideosCommand = new Command(NavigateToVideos);
             // Without user info, the background and profile keep their defaults.
@@ -144,7 +189,10 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
                 // This is a string comparison, so only the exact text "2" skips loading the
                 // profile.
                 if (MobileGlobalSettings.UserInfoDto.UserTypeId != "2")
+                {
                     GetEmployeeProfileData();
+                    GetBannerData();
+                }
             }
         }
     }
