@@ -7,6 +7,7 @@ using DALVOTEC.Super.App.MelveZa.Views.Features.Common;
 using DALVOTEC.Super.App.MelveZa.Views.Features.Gallery;
 using DALVOTEC.Super.App.MelveZa.Views.Features.Mobile.Admin;
 using DALVOTEC.Super.App.MelveZa.Views.Features.Mobile.Student;
+using DALVOTEC.Super.App.MelveZa.Views.Features.Students;
 using DALVOTEC.Super.App.Shared;
 using DALVOTEC.Super.App.Shared.ServiceInterface;
 using DALVOTEC.Super.Core;
@@ -56,6 +57,7 @@ public partial class AppShell : Shell
         { "SchoolGalleryPage", typeof(SchoolGalleryPage) },
         { "TenantWebsiteSelection", typeof(TenantWebsiteSelection) },
         { "StudentStrength", typeof(StudentStrength) },
+        { "StudentProfileView", typeof(StudentProfileView) },
     };
 
     private static bool _routesRegistered;
@@ -74,7 +76,7 @@ public partial class AppShell : Shell
 
         if (!_routesRegistered)
         {
-            foreach (var page in Pages.Where(p => !shellRoutes.Contains(p.Key) && typeof(Page).IsAssignableFrom(p.Value)))
+            foreach (var page in Pages.Where(p => !shellRoutes.Contains(p.Key)))
             {
                 Routing.RegisterRoute(page.Key, new PageFactory(page.Value));
             }
@@ -97,6 +99,7 @@ public partial class AppShell : Shell
         if (BindingContext is AppShellViewModel viewModel && viewModel.MenuLists.Count > 0)
         {
             viewModel.IsHomeTab = true;
+            viewModel.IsProfileTab = true;
             viewModel.IsMoreTab = true;
             var main = Items.First(i => i.Route == "Main");
             main.CurrentItem = main.Items.First(s => s.Items[0].IsVisible);
@@ -113,7 +116,14 @@ public partial class AppShell : Shell
 
         public PageFactory(Type type) => _type = type;
 
-        public override Element GetOrCreate() => (Element)ServiceHelper.GetOrCreate(_type);
+        /// <summary>
+        /// A view of its own (not a page) is shown on a page of its own.
+        /// </summary>
+        public override Element GetOrCreate()
+        {
+            var element = (Element)ServiceHelper.GetOrCreate(_type);
+            return element is View view ? new ContentPage { Content = view } : element;
+        }
 
         public override Element GetOrCreate(IServiceProvider services) => GetOrCreate();
     }

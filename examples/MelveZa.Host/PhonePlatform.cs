@@ -26,6 +26,11 @@ public class PhonePlatform
     public List<ShareRequestBase> Shared { get; } = new();
 
     /// <summary>
+    /// The token the platform's push service gave this installation.
+    /// </summary>
+    public string PushToken { get; } = "fcm:" + Guid.NewGuid().ToString("N");
+
+    /// <summary>
     /// The dialogs the app showed, as "title: message".
     /// </summary>
     public List<string> Alerts { get; } = new();
@@ -75,6 +80,7 @@ public class PhonePlatform
     public Page Start(MauiApp mauiApp)
     {
         Services = mauiApp.Services;
+        Services.GetRequiredService<DALVOTEC.Super.App.Shared.ServiceInterface.IDeviceInstallationService>().Token = PushToken;
         _context = new MauiContext(new PlatformServices(this, Services));
         var application = Services.GetRequiredService<IApplication>();
         Application = (Application)application;

@@ -34,6 +34,7 @@ public class GalleryDetailsViewModel : BaseViewModel
         ViewImageCommand = new Command<string>(ViewImage);
         DownloadImageCommand = new Command<WebAlbumImageDto>(DownloadImage);
         ShareImageCommand = new Command<WebAlbumImageDto>(ShareImage);
+        BackCommand = new Command(async () => await NavigationService.PopAsync());
         this.AlertService = alertService;
 
 
@@ -66,6 +67,7 @@ public class GalleryDetailsViewModel : BaseViewModel
     public ICommand ViewImageCommand { get; }
     public ICommand DownloadImageCommand { get; }
     public ICommand ShareImageCommand { get; }
+    public ICommand BackCommand { get; }
 
     public ICommand RefreshCommand { get; }
 
@@ -81,12 +83,8 @@ public class GalleryDetailsViewModel : BaseViewModel
             _albumId = (int)object_value;
             // The first load also starts from an empty list.
             _isPullToRefresh = true;
-            // GetData is async void, so this wait ends once GetData reaches its first await, or
-            // after at most one second. The pictures are added later.
-            Task.Run(async () =>
-            {
-                GetData();
-            }).Wait(1000);
+            // GetData is async void: the pictures are added on this thread once they arrive.
+            GetData();
         }
       
            

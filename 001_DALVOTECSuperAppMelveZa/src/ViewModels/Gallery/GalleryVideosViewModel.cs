@@ -65,6 +65,14 @@ public class GalleryVideosViewModel : BaseViewModel
     {
         try
         {
+            // Showing the refresh indicator runs the refresh command again; a load already
+            // running is not started twice.
+            if (IsLoading)
+            {
+                return;
+            }
+
+            IsLoading = true;
             // The list is cleared before the fetch, so a refresh replaces the videos rather than
             // adding to them.
             if (_isPullToRefresh)
@@ -95,7 +103,7 @@ public class GalleryVideosViewModel : BaseViewModel
         }
 
         // Reset after both success and failure, so the refresh indicator always stops.
-        IsRefreshing = false;
+        IsLoading = IsRefreshing = false;
         _isPullToRefresh = false;
     }
 
@@ -104,10 +112,12 @@ public class GalleryVideosViewModel : BaseViewModel
 
         try
         {
-            // The video's path is passed to the file share request as it is, with nothing
-            // downloaded first.
-            string imagePath = objAlbum.VideoPath;
-            await ShareImage(imagePath);
+            // The video stays on the school's site, so its address is what is shared.
+            await Share.RequestAsync(new ShareTextRequest
+            {
+                Title = objAlbum.VideoName,
+                Uri = objAlbum.VideoPath
+            });
         }
         catch (Exception ex)
         {
