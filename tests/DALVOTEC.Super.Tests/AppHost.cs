@@ -68,6 +68,17 @@ namespace DALVOTEC.Super.Tests
             phone.EnterCredentials(userId, password, userTypeId);
         }
 
+        /// <summary>
+        /// A new phone with a user of ERPDEMO signed in, on the dashboard.
+        /// </summary>
+        public static PhonePlatform SignedIn(string userId, string password, int userTypeId = 2)
+        {
+            var phone = Start();
+            phone.SignIn("ERPDEMO", userId, password, userTypeId);
+            phone.WaitFor<DashboardPage>();
+            return phone;
+        }
+
         public static LoginViewModel ChooseSchool(this PhonePlatform phone, string school)
         {
             var tenant = (TenantSelectionViewModel)phone.WaitFor<TenantSelectionPage>().BindingContext;

@@ -24,21 +24,13 @@ namespace DALVOTEC.Super.Tests
 
         public DashboardAndFeeTests(CampusServerFixture server) => _server = server;
 
-        private static PhonePlatform SignedIn(string userId, string password, int userTypeId = 2)
-        {
-            var phone = AppHost.Start();
-            phone.SignIn("ERPDEMO", userId, password, userTypeId);
-            phone.WaitFor<DashboardPage>();
-            return phone;
-        }
-
         private static void Open(PhonePlatform phone, string route) =>
             phone.Services.GetRequiredService<INavigationService>().NavigateToAsync(route).Wait();
 
         [Fact]
         public void The_staff_dashboard_shows_the_profile_photo_and_turning_banners()
         {
-            var phone = SignedIn("thabo.m", "Teach@123", 3);
+            var phone = AppHost.SignedIn("thabo.m", "Teach@123", 3);
             var page = (DashboardPage)phone.ShowingPage();
             var dashboard = (DashboardViewModel)page.BindingContext;
 
@@ -55,7 +47,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void The_student_dashboard_shows_the_profile_and_a_banner_goes_where_its_tag_says()
         {
-            var phone = SignedIn("asha01", "Asha@123");
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             var dashboard = (StudentDashboardViewModel)phone.ShowingPage().BindingContext;
             AppHost.WaitUntil(() => dashboard.BannerList.Count == 2, "the banners");
             Assert.Equal("Class- Grade 8    Section- B", dashboard.ProfileDescription);
@@ -74,7 +66,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void The_more_menu_groups_the_users_menus_and_each_tile_opens_its_page()
         {
-            var phone = SignedIn("asha01", "Asha@123");
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             ((Shell)phone.Window.Page).GoToAsync("//MenuPage").Wait();
             var menu = (MenuPageViewModel)phone.WaitFor<MenuPage>().BindingContext;
             Assert.Equal(new[] { "Fee", "Student", "Gallery", "Others", "Settings" }, menu.MenuGroupLists.Select(g => g.MenuGroupName));
@@ -113,7 +105,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void The_fee_summary_locks_settled_groups_and_ticks_in_order()
         {
-            var phone = SignedIn("asha01", "Asha@123");
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             var fees = FeeSummary(phone);
             Assert.Equal(new[] { (true, false), (false, true), (false, true) }, fees.FeeGroupList.Select(g => (g.IsChecked, g.IsEnabled)));
             Assert.True(fees.PayFeeVisible);
@@ -134,7 +126,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void Paying_opens_the_portals_payment_page_with_a_new_unpaid_transaction_and_cancel_asks_first()
         {
-            var phone = SignedIn("asha01", "Asha@123");
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             var fees = FeeSummary(phone);
             Tick(fees, 2, true);
             fees.PayFeeCommand.Execute(null);
@@ -162,7 +154,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void A_transaction_the_portal_does_not_create_opens_no_payment_page()
         {
-            var phone = SignedIn("asha01", "Asha@123");
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             var fees = FeeSummary(phone);
             Tick(fees, 3, true);
             var transactions = _server.Store.Transactions.Count;
@@ -178,7 +170,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void The_gateway_settings_are_read_and_kept_for_the_payment()
         {
-            var phone = SignedIn("asha01", "Asha@123");
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             phone.Services.GetRequiredService<StudentFeePaymentViewModel>();
 
             var payment = phone.Services.GetRequiredService<HybridWebViewModel>();

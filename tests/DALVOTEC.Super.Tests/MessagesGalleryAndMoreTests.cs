@@ -31,14 +31,6 @@ namespace DALVOTEC.Super.Tests
 
         public MessagesGalleryAndMoreTests(CampusServerFixture server) => _server = server;
 
-        private static PhonePlatform SignedIn(string userId = "asha01", string password = "Asha@123", int userTypeId = 2)
-        {
-            var phone = AppHost.Start();
-            phone.SignIn("ERPDEMO", userId, password, userTypeId);
-            phone.WaitFor<DashboardPage>();
-            return phone;
-        }
-
         private static T Open<T>(PhonePlatform phone, string route, params (string Key, object Value)[] parameters) where T : Page
         {
             phone.Services.GetRequiredService<INavigationService>().NavigateToAsync(route, parameters.ToDictionary(p => p.Key, p => p.Value)).Wait();
@@ -48,7 +40,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void Notifications_sms_and_circulars_list_the_newest_first()
         {
-            var phone = SignedIn();
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             var notifications = (NotificationsViewModel)Open<NotificationsPage>(phone, "Notifications").BindingContext;
             AppHost.WaitUntil(() => notifications.MessageList.Count == 10, "the notifications");
             Assert.Equal("Quarter 2 fee is due", notifications.MessageList[0].NotiDesc);
@@ -65,7 +57,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void Albums_open_their_photos_which_download_to_the_cache_and_share()
         {
-            var phone = SignedIn();
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             var gallery = (GalleryViewModel)Open<GalleryPage>(phone, "WebGallery").BindingContext;
             AppHost.WaitUntil(() => gallery.WebAlbums.Count == 2, "the albums");
             Assert.Equal(_server.Url + "uploads/photo1.png", gallery.WebAlbums.Single(a => a.AlbumName == "Sports Day").ImagePath);
@@ -91,7 +83,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void Videos_list_with_path_and_date_and_share_their_address()
         {
-            var phone = SignedIn();
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             var videos = (GalleryVideosViewModel)Open<GalleryVideoPage>(phone, "WebVideos").BindingContext;
             AppHost.WaitUntil(() => !videos.IsLoading, "the videos");
             Assert.Equal(2, videos.WebAlbums.Count);
@@ -106,7 +98,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void About_shows_the_app_and_device_as_the_platform_reports_them()
         {
-            var phone = SignedIn();
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             var about = (AboutAppViewModel)Open<AboutAppPage>(phone, "AboutApp").BindingContext;
             Assert.Equal(("MelveZa", "in.melveza.portal"), (about.AppName, about.AppPackageName));
             Assert.Equal(typeof(PhonePlatform).Assembly.GetName().Version.ToString(), about.AppVersion);
@@ -117,7 +109,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void Web_pages_open_their_address()
         {
-            var phone = SignedIn();
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             var common = Open<CommonWebView>(phone, "CommonWebView", ("WebViewUrl", "https://school.example/calendar"), ("ViewTitle", "Calendar"));
             Assert.Equal(("https://school.example/calendar", "Calendar"), (((UrlWebViewSource)common.Find<WebView>().Source).Url, common.Title));
 
@@ -128,7 +120,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void The_dashboard_registers_the_device_each_time_it_appears()
         {
-            var phone = SignedIn();
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             AppHost.WaitUntil(() => _server.Store.Devices.Values.Any(d => d.LoginId == 11 && d.DeviceToken == phone.PushToken), "the registration");
             var first = _server.Store.Devices.Values.Single(d => d.DeviceToken == phone.PushToken);
             Assert.Equal(phone.Services.GetRequiredService<IDeviceInstallationService>().GetDeviceId(), first.DeviceId);
@@ -145,7 +137,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void A_push_action_opens_its_page_once_and_one_without_a_page_opens_nothing()
         {
-            var phone = SignedIn();
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             var push = phone.Services.GetRequiredService<IPushNotificationActionService>();
             var navigation = phone.Services.GetRequiredService<INavigationService>();
             var pages = new (string Action, Type Page)[]
@@ -177,7 +169,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void A_chosen_theme_is_applied()
         {
-            var phone = SignedIn();
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             var themes = Open<ThemeSelectionPage>(phone, "ThemeSelectionPage");
             Assert.Equal(new[] { "Default", "Dark", "PurpleLight", "Blue", "BlueLight" }, themes.Themes);
 
@@ -189,7 +181,7 @@ namespace DALVOTEC.Super.Tests
         [Fact]
         public void The_placeholder_pages_open()
         {
-            var phone = SignedIn();
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
             var placeholders = new (string Route, Type Page)[]
             {
                 ("HelpPage", typeof(HelpPage)), ("SchoolGalleryPage", typeof(SchoolGalleryPage)), ("//ProfilePage", typeof(ProfilePage)),
