@@ -56,7 +56,9 @@ public class PhonePlatform
         SetCurrent(typeof(DeviceInfo), new PhoneDeviceInfo());
         SetCurrent(typeof(FileSystem), new PhoneFileSystem(dataFolder));
         SetCurrent(typeof(Share), new PhoneShare(Shared));
+#pragma warning disable CS0612
         DependencyService.RegisterSingleton<Microsoft.Maui.Controls.Internals.IFontNamedSizeService>(new PhoneFontSizes());
+#pragma warning restore CS0612
     }
 
     private static void SetCurrent(Type essential, object implementation)

@@ -18,7 +18,12 @@ if (!string.IsNullOrEmpty(server))
 
 var package = Environment.GetEnvironmentVariable("MELVEZA_PACKAGE");
 var phone = new PhonePlatform(string.IsNullOrEmpty(package) ? "in.melveza.portal" : package);
-phone.Start(MauiProgram.CreateMauiApp());
-await Task.Delay(500);
-var page = phone.ShowingPage();
+var page = phone.Start(MauiProgram.CreateMauiApp());
+// The start page restores a saved sign-in or moves on to school selection.
+for (var waited = 0; page.GetType().Name == "LandingPage" && waited < 5000; waited += 100)
+{
+    await Task.Delay(100);
+    page = phone.ShowingPage();
+}
+
 Console.WriteLine($"Showing: {page.GetType().Name}" + (string.IsNullOrEmpty(page.Title) ? string.Empty : $" ({page.Title})"));
