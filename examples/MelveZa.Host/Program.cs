@@ -3,18 +3,9 @@
 // MELVEZA_PACKAGE is the package name the platform reports.
 
 using DALVOTEC.Super.App.MelveZa;
-using DALVOTEC.Super.App.Shared.Constants;
-using DALVOTEC.Super.App.Shared.DataService.Constants;
 using MelveZa.Host;
 
-var server = Environment.GetEnvironmentVariable("CAMPUS_SERVER_URL");
-if (!string.IsNullOrEmpty(server))
-{
-    server = server.TrimEnd('/') + "/";
-    ApiEndPointConstants.ServerBaseUrl = server;
-    NodeApiConsts.restapi = server;
-    NodeApiConsts.upload_url = server;
-}
+CampusServerUrl.Apply();
 
 var package = Environment.GetEnvironmentVariable("MELVEZA_PACKAGE");
 var phone = new PhonePlatform(string.IsNullOrEmpty(package) ? "in.melveza.portal" : package);
