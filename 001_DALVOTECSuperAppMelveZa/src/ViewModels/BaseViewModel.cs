@@ -6,6 +6,9 @@ using CommunityToolkit.Mvvm.Input;
 using DALVOTEC.Super.App.Shared;
 using DALVOTEC.Super.App.Shared.ServiceInterface;
 using DALVOTEC.Super.App.MelveZa.ViewModels.Base;
+using DALVOTEC.Super.App.MelveZa.Constants;
+using DALVOTEC.Super.App.MelveZa.Models;
+using DALVOTEC.Super.Security;
 using DALVOTEC.Super.ERPUser;
 using Microsoft.Maui.Controls;
 
@@ -220,5 +223,117 @@ public abstract partial class BaseViewModel : ObservableObject, INotifyPropertyC
     [RelayCommand]
     public virtual void Disappearing()
     {
+    }
+
+    [RelayCommand]
+    private async Task CarouselClick(BannerData obj)
+    {
+        try
+        {
+            if (obj != null)
+            {
+                string pageRoute = string.Empty;
+
+                // A tagname containing "http" opens in the in-app web view; otherwise menuName
+                // is mapped to an app page, and an unknown name does nothing.
+                if (!string.IsNullOrWhiteSpace(obj.tagname) && obj.tagname.Contains("http"))
+                {
+                    pageRoute = NavigationPath.WebLink.ToString();
+                    await NavigationService.NavigateToAsync(pageRoute, new Dictionary<string, object>
+                    {
+                        { "WebViewUrl", GetUrl(obj.menuName, obj.tagname) },
+                        { "ViewTitle", obj.menuName }
+                    });
+                }
+                else
+                {
+                    pageRoute = GetPageRoute(obj.menuName);
+
+                    if (!string.IsNullOrWhiteSpace(pageRoute))
+                        await NavigationService.NavigateToAsync(pageRoute, new Dictionary<string, object>
+                        {
+                            { "ViewTitle", obj.menuName }
+                        });
+                }
+            }
+        }
+        catch (Exception ex)
+        {
+            Application.Current?.MainPage?.DisplayAlert("Oops Error", "Oops Error", "Ok");
+        }
+    }
+
+    Microsoft.Maui.Controls.UrlWebViewSource GetUrl(string menuName, string menuUrl)
+    {
+        UrlWebViewSource uriSource = new UrlWebViewSource();
+        // Without settings or a URL the returned source has no Url set.
+        if (MobileGlobalSettings != null && !string.IsNullOrWhiteSpace(menuUrl))
+        {
+            var obj = MobileGlobalSettings.UserInfoDto;
+            Title = menuName;
+
+            // The id passed to the portal is "UserId:SchoolId:SessionId:SessionId", with the
+            // session id written twice.
+            string text = $"{obj.UserId}:{obj.SchoolId}:{obj.SessionId}:{obj.SessionId}";
+            string result = MDEncrypt.AesEncrypt(text, "ENCRYPTION_KEY_PLACEHOLDER");
+
+            // The id is appended with "?id=", so a tagname that already has a query string
+            // ends up with two "?" characters.
+            uriSource.Url = $"{menuUrl}?id={result}";
+        }
+        return uriSource;
+    }
+
+    string GetPageRoute(string menuName)
+    {
+        string pageName = string.Empty;
+
+        // Matching ignores case; a null menuName throws here and ends up in CarouselClick's
+        // error alert.
+        switch (menuName.ToLower())
+        {
+            case "fees":
+                pageName = NavigationPath.Fees;
+                break;
+
+            case "fee":
+                pageName = NavigationPath.Fees;
+                break;
+
+            case "themes":
+                // Routes starting with "//" are absolute Shell routes, which replace the
+                // navigation stack instead of pushing onto it.
+                pageName = $"//{Core.PageEnum.ThemeSelectionPage.ToString()}";
+                break;
+
+            case "attendance":
+                pageName = $"//{Core.PageEnum.StudentAttendance.ToString()}";
+                break;
+
+            case "switch session":
+                pageName = $"//{Core.PageEnum.SwitchSessionPage.ToString()}";
+                break;
+
+            case "app info":
+                pageName = $"//{Core.PageEnum.AboutApp.ToString()}";
+                break;
+
+            case "sms history":
+                pageName = $"//{Core.PageEnum.Messages.ToString()}";
+                break;
+
+            case "video gallery":
+                pageName = $"//{Core.PageEnum.WebVideos.ToString()}";
+                break;
+
+            case "photo gallery":
+                pageName = $"//{Core.PageEnum.WebGallery.ToString()}";
+                break;
+
+            case "sd":
+                pageName = $"//{Core.PageEnum.ThemeSelectionPage.ToString()}";
+                break;
+        }
+        return pageName;
     }
 }
