@@ -42,6 +42,14 @@ namespace DALVOTEC.Super.Tests
             AppHost.WaitUntil(() => dashboard.BannerList.Count == 2, "the portal's banners");
             var carousel = page.FindByName<CarouselView>("carouselView");
             AppHost.WaitUntil(() => carousel.Position == 1, "the banners to turn");
+
+            var banner = (View)carousel.ItemTemplate.CreateContent();
+            banner.BindingContext = dashboard.BannerList.Single(b => b.tagname.StartsWith("https"));
+            carousel.AddLogicalChild(banner);
+            var tap = (TapGestureRecognizer)banner.Find<Grid>().GestureRecognizers.Single();
+            tap.Command.Execute(tap.CommandParameter);
+            var web = (WebViewModel)phone.WaitFor<WebViewPage>().BindingContext;
+            Assert.Equal("https://school.example/news?id=" + MDEncrypt.AesEncrypt("12:101:20262027:20262027", "ENCRYPTION_KEY_PLACEHOLDER"), web.UrlSource.Url);
         }
 
         [Fact]
@@ -121,13 +129,23 @@ namespace DALVOTEC.Super.Tests
 
             fees.PayFeeCommand.Execute(null);
             AppHost.WaitUntil(() => phone.Alerts.Contains("Warning: Partial fee payment is disabled. Please contact to your institute office."), "the nothing-selected message");
+
+            Tick(fees, 3, true);
+            Open(phone, "//MenuPage");
+            fees = FeeSummary(phone);
+            AppHost.WaitUntil(() => fees.FeeGroupList.Count(g => g.IsChecked) == 1, "the groups unticked by the reload");
+            Assert.Equal(("Pay Fee", false), (fees.PayFeeText, fees.PayFeeEnabled));
         }
 
         [Fact]
         public void Paying_opens_the_portals_payment_page_with_a_new_unpaid_transaction_and_cancel_asks_first()
         {
             var phone = AppHost.SignedIn("asha01", "Asha@123");
+            var settings = ((BaseViewModel)phone.ShowingPage().BindingContext)._aggrepayUSettings;
+            settings.MerchantKey = null;
             var fees = FeeSummary(phone);
+            AppHost.WaitUntil(() => settings.MerchantKey == "DEMO-MERCHANT-101", "the gateway settings from fee/pgconfig");
+            Assert.Equal(("demo-salt-101", "https://pay.school.example/"), (settings.Salt, settings.ProcessUrl));
             Tick(fees, 2, true);
             fees.PayFeeCommand.Execute(null);
 
@@ -165,18 +183,6 @@ namespace DALVOTEC.Super.Tests
             AppHost.WaitUntil(() => phone.Alerts.Any(a => a.StartsWith("Error:")), "the failed transaction's message");
             Assert.Null(payment.Source);
             Assert.Equal(transactions, _server.Store.Transactions.Count);
-        }
-
-        [Fact]
-        public void The_gateway_settings_are_read_and_kept_for_the_payment()
-        {
-            var phone = AppHost.SignedIn("asha01", "Asha@123");
-            phone.Services.GetRequiredService<StudentFeePaymentViewModel>();
-
-            var payment = phone.Services.GetRequiredService<HybridWebViewModel>();
-            AppHost.WaitUntil(() => payment._aggrepayUSettings.MerchantKey == "DEMO-MERCHANT-101", "the gateway settings");
-            Assert.Equal("demo-salt-101", payment._aggrepayUSettings.Salt);
-            Assert.Equal("https://pay.school.example/", payment._aggrepayUSettings.ProcessUrl);
         }
     }
 }

@@ -46,6 +46,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
 
 
                 RefreshCommand = new Command(GetFeeInfoAsync);
+                GetPGConfigCommand = new Command(() => GetPGConfiguration());
                 PayFeeCommand = new Command(PayFeeAsync);
                 CheckedChangedCommand = new Command<FeeGroup>(CheckedChangedAsync);
             }
@@ -156,8 +157,10 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
             {
                 IsLoading = true;
                 // Cleared before the request so a refresh never appends to the groups of an
-                // earlier load.
+                // earlier load; nothing is selected, so the button shows no total.
                 _feeGroupList.Clear();
+                PayFeeText = "Pay Fee";
+                PayFeeEnabled = false;
                 if (NodeService != null)
                 {
                     var res = await ERPAppUserService.GetFeeInfo(new RequestDto()
@@ -184,6 +187,8 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
 
                             PayFeeVisible = IsPGActive = res.Result.IsPGActive;
                             PGType = (PGType)res.Result.PGType;
+                            if (IsPGActive)
+                                GetPGConfigCommand.Execute(this);
                             foreach (var feeInfo in res.Result.feeDetailInfo)
                             {
                                 // Rows sharing a semesterQGroupId are merged into one group, so a
