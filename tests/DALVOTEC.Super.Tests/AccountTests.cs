@@ -89,6 +89,9 @@ namespace DALVOTEC.Super.Tests
             phone.WaitFor<TenantSelectionPage>();
             Assert.Null(phone.Services.GetRequiredService<MobileGlobalSettings>().UserInfoDto);
             Assert.Empty(phone.Services.GetRequiredService<IUserRepository>().GetListAll().Result);
+            phone.SignIn("ERPDEMO", "asha01", "Asha@123");
+            phone.WaitFor<DashboardPage>();
+            Assert.Equal(new[] { "Asha Naidoo(asha01)" }, OpenAccounts(phone).UserInfoList.Select(u => u.Name));
 
             phone = AppHost.Start(beforeStart: SavedSignIns);
             phone.WaitFor<DashboardPage>();

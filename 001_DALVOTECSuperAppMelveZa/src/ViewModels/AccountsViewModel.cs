@@ -84,11 +84,11 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
         public override void OnAppearing(object parameter)
         {
             base.OnAppearing(parameter);
-            // The flag is set when coming back from adding an account; the list is reloaded once
-            // and the flag cleared, so later appearances do not reload it.
+            // The list is reloaded on every appearance; the flag, set when coming back from
+            // adding an account, is cleared.
+            GetDataCommand.Execute(this);
             if (IsBackButtonVisible)
             {
-                GetDataCommand.Execute(this);
                 IsBackButtonVisible = false;
             }
         }
