@@ -184,8 +184,6 @@ public partial class DashboardPage : ContentPage
 
     private void StartCarousel()
     {
-        // The timer starts only with more than one banner both in the bound list and in the
-        // settings; ChangeCarouselItem repeats these checks on each tick.
         // Banners arrive after the page appears, so the timer runs from the start; each tick
         // checks the banners.
         if (_Timer == null)

@@ -43,8 +43,7 @@ public partial class LandingPage : ContentPage
             nodeService, navigationService, alertService, eRPUserAppService, userSessionRepository);
     }
     /// <summary>
-    /// Runs from the constructor without being awaited, so the page is already constructed when the
-    /// stored state is read, and any exception is caught here instead of reaching the caller.
+    /// Any exception is caught here instead of reaching the caller.
     /// </summary>
     private async Task InitAsync()
     {

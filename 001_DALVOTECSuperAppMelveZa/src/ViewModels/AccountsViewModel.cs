@@ -73,7 +73,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
             set
             {
                 // No confirmation prompt is shown when the picked account is already the current
-                // one; a null value would throw here.
+                // one, or when nothing is picked.
                 if (value != null && _globalSettings.UserInfoDto.UserId != value.UserId)
                 {
                     _selectedMenuItem = value;
@@ -165,8 +165,8 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
 
         private async void LogoutAllExecute()
         {
-            // Menus and users are cleared before going to tenant selection, so no saved account
-            // remains.
+            // Menus, sessions and users are cleared before going to tenant selection, so no saved
+            // account remains.
             await _userMenuRepository.DeleteAll();
             await _userSessionRepository.DeleteAll();
             await _userRepository.DeleteAll();
@@ -178,8 +178,8 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
             var answer = await APP.Application.Current.MainPage.DisplayAlert("Confirm", "Do you want to remove account?", "Yes", "No");
             if (answer)
             {
-                // Menu rows are deleted before the user row, and the item leaves the visible list
-                // only after both deletions.
+                // Menu and session rows are deleted before the user row, and the item leaves the
+                // visible list only after the deletions.
                 await _userMenuRepository.DeleteUserData(userInfoDto.UserId);
                 await _userSessionRepository.DeleteUserData(userInfoDto.UserId);
                 await _userRepository.DeleteUserData(userInfoDto.UserId);

@@ -109,8 +109,8 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
         public ICommand NavigateToFeeSummaryCommand { get; }
 
         /// <summary>
-        /// When no request is passed in, a warning is shown right away, but ApplyQueryAttributes
-        /// can still start the payment later if navigation supplies one.
+        /// When no request is passed in, ApplyQueryAttributes starts the payment once navigation
+        /// supplies one.
         /// </summary>
         public HybridWebViewModel(INodeService nodeService, MobileGlobalSettings mobileGlobalSettings, INavigationService navigationService, IAlertService alertService, IERPUserAppService eRPUserAppService, PGRequestDto pGRequestDto = null) : base(navigationService)
         {

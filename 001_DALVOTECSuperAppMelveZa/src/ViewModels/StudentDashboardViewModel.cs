@@ -172,8 +172,6 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
             {
                 ProfileImageSource = MobileGlobalSettings.UserInfoDto.ProfileImage;
                 ProfileName = MobileGlobalSettings.UserInfoDto.Name;
-                // The whole UserInfoDto is appended after the section, so the text ends with that
-                // object's string form.
                 ProfileDescription = $"{MobileGlobalSettings.UserInfoDto.Course}-{MobileGlobalSettings.UserInfoDto.Section}";
             }
             catch (Exception ex)

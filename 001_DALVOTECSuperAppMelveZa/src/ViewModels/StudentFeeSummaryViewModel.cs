@@ -198,9 +198,8 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
 
                                 if (groupSummary == null)
                                 {
-                                    // Balance is debits minus credits, with the debit sum
-                                    // truncated to a whole number first: debits 1500.75 and
-                                    // credits 500 give 1000. A group at zero or below counts as
+                                    // Balance is debits minus credits: debits 1500.75 and
+                                    // credits 500 give 1000.75. A group at zero or below counts as
                                     // settled: it starts checked and cannot be changed.
                                     var sumofTotalFeeSelective = feeInfo.feeDetail.Where(s => s.cdflag == "D").Sum(d => d.amount) - feeInfo.feeDetail.Where(s => s.cdflag == "C").Sum(d => d.amount);
                                     var group = new FeeGroup(feeInfo.semesterid,
@@ -354,8 +353,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
                     }
                 }
                 // Despite their names, SumcreditAmount holds the debits and SumDebitAmount the
-                // credits; the label shows debits minus credits. Each sum is truncated to an int
-                // for each group before being added up.
+                // credits; the label shows debits minus credits.
                 var SumcreditAmount = 0m;
                 var SumDebitAmount = 0m;
                 foreach (var feeList in _feeGroupList.Where(s => s.IsEnabled && s.IsPaid))
