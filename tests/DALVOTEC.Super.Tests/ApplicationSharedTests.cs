@@ -6,7 +6,6 @@ using DALVOTEC.Super.ClientPatientManagement.Dtos;
 using DALVOTEC.Super.Common;
 using DALVOTEC.Super.MultiTenancy.Payments.Dto;
 using DALVOTEC.Super.Sessions.Dto;
-using DALVOTEC.Super.Tariffs.Dtos;
 using DALVOTEC.Super.Transactions;
 using DALVOTEC.Super.Transactions.Dtos;
 using Xunit;
@@ -101,9 +100,6 @@ namespace DALVOTEC.Super.Tests
             var advice = new GetAllTransactionListDto { Type = TransactionTypeEnum.PaymentAdvice, TransactionLines = lines };
             Assert.Equal(0, advice.AmountSpent);
             Assert.Equal(150, advice.AmountReceived);
-
-            var stock = new StockForTransactionDto { Batches = new List<BatchDto> { new BatchDto(), new BatchDto() } };
-            Assert.Equal(2, stock.BatchCount);
         }
 
         [Fact]

@@ -24,7 +24,14 @@ namespace DALVOTEC.Super.Tests
         private char SeedStatus(int monthsAgo, DateTime date) =>
             _server.Store.Seed.Attendance.Single(a => a.EnrollNo == 5001 && a.MonthsAgo == monthsAgo).Days[date.Day - 1];
 
-        private static Color Mark(SfCalendar calendar, DateTime date) => (calendar.GetSpecialDay(date)?.Fill as SolidColorBrush)?.Color;
+        private static CalendarIconDetails Day(SfCalendar calendar, DateTime date) => calendar.MonthView.SpecialDayPredicate(date);
+
+        private static Color Mark(SfCalendar calendar, DateTime date) => (Day(calendar, date)?.Fill as SolidColorBrush)?.Color;
+
+        /// <summary>
+        /// The user moves the calendar by a number of months.
+        /// </summary>
+        private static void Move(SfCalendar calendar, int months) => calendar.DisplayDate = calendar.DisplayDate.AddMonths(months);
 
         [Fact]
         public void The_shown_months_attendance_is_marked_and_a_past_month_comes_back_from_the_cache()
@@ -41,14 +48,14 @@ namespace DALVOTEC.Super.Tests
             var today = DateTime.Today;
             var schoolDays = Enumerable.Range(1, today.Day).Select(d => new DateTime(today.Year, today.Month, d)).Where(d => d.DayOfWeek != DayOfWeek.Sunday).ToList();
             Assert.All(schoolDays, d => Assert.Equal(SeedStatus(0, d) == 'P' ? Colors.DarkGreen : Colors.Red, Mark(calendar, d)));
-            Assert.Null(calendar.GetSpecialDay(today.AddDays(1).DayOfWeek == DayOfWeek.Sunday ? today.AddDays(2) : today.AddDays(1)));
-            Assert.True(calendar.IsWeekend(schoolDays[0].AddDays(7 - (int)schoolDays[0].DayOfWeek)));
+            Assert.Null(Day(calendar, today.AddDays(1).DayOfWeek == DayOfWeek.Sunday ? today.AddDays(2) : today.AddDays(1)));
+            Assert.Contains(schoolDays[0].AddDays(7 - (int)schoolDays[0].DayOfWeek).DayOfWeek, calendar.MonthView.WeekendDays);
 
-            calendar.Backward();
+            Move(calendar, -1);
             var month = new DateTime(today.Year, today.Month, 1).AddMonths(-1);
             var present = month.AddDays(1).DayOfWeek == DayOfWeek.Sunday ? month.AddDays(2) : month.AddDays(1);
             AppHost.WaitUntil(() => Mark(calendar, present) == Colors.DarkGreen, "last month's attendance");
-            Assert.Equal(CalendarIcon.Custom, calendar.GetSpecialDay(month.AddDays(14)).Icon);
+            Assert.Equal(CalendarIcon.Custom, Day(calendar, month.AddDays(14)).Icon);
             Assert.Equal(Colors.Blue, Mark(calendar, month.AddDays(15)));
             var absent = month.AddDays(4).DayOfWeek == DayOfWeek.Sunday ? month.AddDays(21) : month.AddDays(4);
             Assert.Equal(Colors.Red, Mark(calendar, absent));
@@ -56,8 +63,8 @@ namespace DALVOTEC.Super.Tests
             // Each fetch adds the days it brought; with the token expired only the cache brings any.
             var fetched = attendance.AttendanceDates.Count;
             _server.Store.ExpireTokens();
-            calendar.Forward();
-            calendar.Backward();
+            Move(calendar, 1);
+            Move(calendar, -1);
             AppHost.WaitUntil(() => attendance.AttendanceDates.Count > fetched, "last month from the cache");
             Assert.Equal(Colors.DarkGreen, Mark(calendar, present));
             Assert.Equal(Colors.Blue, Mark(calendar, month.AddDays(14)));
