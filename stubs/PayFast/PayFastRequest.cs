@@ -1,27 +1,23 @@
 // Stand-in for the PayFast client package, which is not served here: a payment request and its
-// form string, signed with the merchant's passphrase.
+// form string.
 
 using System.Globalization;
-using System.Security.Cryptography;
 using System.Text;
 
 namespace PayFast;
 
 /// <summary>
 /// A once-off payment request. <see cref="ToString"/> gives the form string PayFast expects:
-/// the set fields as <c>name=value</c> pairs joined by <c>&amp;</c>, in PayFast's field order,
-/// followed by <c>signature</c> when a passphrase was given.
+/// the set fields as <c>name=value</c> pairs joined by <c>&amp;</c>, in PayFast's field order.
 /// </summary>
 public class PayFastRequest
 {
-    readonly string passPhrase;
     double? amountValue;
     bool? emailConfirmationValue;
 
-    /// <param name="passPhrase">The account's passphrase; null or empty means unsigned.</param>
+    /// <param name="passPhrase">The account's passphrase.</param>
     public PayFastRequest(string passPhrase)
     {
-        this.passPhrase = passPhrase;
     }
 
     public string merchant_id { get; set; }
@@ -51,24 +47,8 @@ public class PayFastRequest
 
     public string confirmation_address { get; set; }
 
-    /// <summary>The form string (URL-encoded), signed when a passphrase was given.</summary>
-    public override string ToString()
-    {
-        var fields = Join(Fields());
-        if (string.IsNullOrEmpty(passPhrase))
-            return fields;
-        return fields + "&signature=" + Signature(fields, passPhrase);
-    }
-
-    /// <summary>
-    /// The MD5 signature (lower-case hex) of <paramref name="fields"/> with the passphrase
-    /// appended as a last <c>passphrase</c> field.
-    /// </summary>
-    public static string Signature(string fields, string passPhrase)
-    {
-        var signed = fields + "&passphrase=" + Encode(passPhrase.Trim());
-        return Convert.ToHexStringLower(MD5.HashData(Encoding.UTF8.GetBytes(signed)));
-    }
+    /// <summary>The form string (URL-encoded).</summary>
+    public override string ToString() => Join(Fields());
 
     IEnumerable<KeyValuePair<string, string>> Fields()
     {
@@ -100,7 +80,7 @@ public class PayFastRequest
         string.Join("&", fields.Select(f => f.Key + "=" + Encode(f.Value)));
 
     /// <summary>
-    /// Form encoding as PayFast computes signatures: letters, digits and <c>-_.</c> kept, spaces
+    /// Form encoding: letters, digits and <c>-_.</c> kept, spaces
     /// as <c>+</c>, every other UTF-8 byte as upper-case <c>%XX</c>.
     /// </summary>
     static string Encode(string value)

@@ -8,8 +8,6 @@ public enum CalendarNavigationDirection
 {
     /// <summary>Months scroll vertically.</summary>
     Vertical,
-    /// <summary>Months scroll horizontally.</summary>
-    Horizontal,
 }
 
 /// <summary>How many dates the user can select.</summary>
@@ -17,12 +15,6 @@ public enum CalendarSelectionMode
 {
     /// <summary>One date.</summary>
     Single,
-    /// <summary>Any number of separate dates.</summary>
-    Multiple,
-    /// <summary>One range of dates.</summary>
-    Range,
-    /// <summary>Several ranges of dates.</summary>
-    MultiRange,
 }
 
 /// <summary>The mark drawn on a special day.</summary>
@@ -30,14 +22,6 @@ public enum CalendarIcon
 {
     /// <summary>A small dot below the date.</summary>
     Dot,
-    /// <summary>A heart.</summary>
-    Heart,
-    /// <summary>A diamond.</summary>
-    Diamond,
-    /// <summary>A star.</summary>
-    Star,
-    /// <summary>A bell.</summary>
-    Bell,
     /// <summary>The day's cell is filled with the icon's <see cref="CalendarIconDetails.Fill"/>.</summary>
     Custom,
 }

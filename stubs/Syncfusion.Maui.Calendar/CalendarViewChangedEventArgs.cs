@@ -4,18 +4,14 @@
 namespace Syncfusion.Maui.Calendar;
 
 /// <summary>
-/// Raised with <see cref="SfCalendar.ViewChanged"/>: the dates visible before and after the change.
+/// Raised with <see cref="SfCalendar.ViewChanged"/>: the dates visible after the change.
 /// </summary>
 public class CalendarViewChangedEventArgs : EventArgs
 {
-    public CalendarViewChangedEventArgs(IList<DateTime> oldVisibleDates, IList<DateTime> newVisibleDates)
+    public CalendarViewChangedEventArgs(IList<DateTime> newVisibleDates)
     {
-        OldVisibleDates = oldVisibleDates;
         NewVisibleDates = newVisibleDates;
     }
-
-    /// <summary>The dates visible before the change, in order.</summary>
-    public IList<DateTime> OldVisibleDates { get; }
 
     /// <summary>The dates visible after the change, in order.</summary>
     public IList<DateTime> NewVisibleDates { get; }

@@ -1,6 +1,6 @@
 // Stand-in for the Syncfusion.Maui.Calendar package, which is not served here: a month calendar
-// that holds its settings as bindable values, answers what a day shows, and raises ViewChanged
-// when the shown month changes. It draws no grid.
+// that holds its settings as bindable values and raises ViewChanged when the shown month
+// changes. It draws no grid.
 
 using System.Collections.ObjectModel;
 using Microsoft.Maui.Controls;
@@ -9,8 +9,7 @@ namespace Syncfusion.Maui.Calendar;
 
 /// <summary>
 /// A month calendar. The shown month is the month of <see cref="DisplayDate"/>; moving to another
-/// month (by setting it, or with <see cref="Forward"/>/<see cref="Backward"/>) raises
-/// <see cref="ViewChanged"/>.
+/// month raises <see cref="ViewChanged"/>.
 /// </summary>
 public class SfCalendar : View
 {
@@ -92,24 +91,6 @@ public class SfCalendar : View
         set => SetValue(MonthViewProperty, value);
     }
 
-    /// <summary>The dates visible in the shown month, in order.</summary>
-    public IList<DateTime> VisibleDates => GetVisibleDates(DisplayDate);
-
-    /// <summary>Shows the next month.</summary>
-    public void Forward() => DisplayDate = DisplayDate.AddMonths(1);
-
-    /// <summary>Shows the previous month.</summary>
-    public void Backward() => DisplayDate = DisplayDate.AddMonths(-1);
-
-    /// <summary>The mark <see cref="CalendarMonthView.SpecialDayPredicate"/> gives a date, or null.</summary>
-    public CalendarIconDetails GetSpecialDay(DateTime date) => MonthView?.SpecialDayPredicate?.Invoke(date.Date);
-
-    /// <summary>Whether <see cref="SelectableDayPredicate"/> allows a date to be selected.</summary>
-    public bool IsSelectable(DateTime date) => SelectableDayPredicate?.Invoke(date.Date) ?? true;
-
-    /// <summary>Whether a date falls on one of <see cref="CalendarMonthView.WeekendDays"/>.</summary>
-    public bool IsWeekend(DateTime date) => MonthView?.WeekendDays?.Contains(date.DayOfWeek) ?? false;
-
     protected override void OnBindingContextChanged()
     {
         base.OnBindingContextChanged();
@@ -128,7 +109,7 @@ public class SfCalendar : View
     {
         if (oldDate.Year == newDate.Year && oldDate.Month == newDate.Month)
             return;
-        ViewChanged?.Invoke(this, new CalendarViewChangedEventArgs(GetVisibleDates(oldDate), GetVisibleDates(newDate)));
+        ViewChanged?.Invoke(this, new CalendarViewChangedEventArgs(GetVisibleDates(newDate)));
     }
 
     /// <summary>

@@ -1,5 +1,5 @@
 // Stand-in for the Syncfusion.Licensing package, which is not served here: the licence
-// registration call. The stand-in records the key it is given and accepts none.
+// registration call. The stand-in accepts no key.
 
 namespace Syncfusion.Licensing;
 
@@ -9,27 +9,8 @@ namespace Syncfusion.Licensing;
 /// </summary>
 public static class SyncfusionLicenseProvider
 {
-    static readonly object Gate = new();
-    static string registeredKey;
-
-    /// <summary>The key most recently passed to <see cref="RegisterLicense"/> (null if none).</summary>
-    public static string RegisteredKey
-    {
-        get { lock (Gate) return registeredKey; }
-    }
-
-    /// <summary>Whether a valid licence is registered; always false here.</summary>
-    public static bool IsLicensed => ValidateLicense(RegisteredKey);
-
-    /// <summary>Records <paramref name="licenseKey"/> as the application's licence key.</summary>
+    /// <summary>Takes <paramref name="licenseKey"/> as the application's licence key; no key is valid.</summary>
     public static void RegisterLicense(string licenseKey)
     {
-        lock (Gate)
-            registeredKey = licenseKey;
     }
-
-    /// <summary>
-    /// Checks a licence key. The stand-in knows no valid keys, so every key is rejected.
-    /// </summary>
-    public static bool ValidateLicense(string licenseKey) => false;
 }

@@ -14,44 +14,33 @@ namespace DALVOTEC.Super.App.Shared.DataService.Http;
 /// </summary>
 public class HttpClientService<TOut, TIn> : IHttpClientService<TOut, TIn>
 {
-    private readonly string _baseUrl;
-    private readonly HttpMessageHandler _handler;
     private readonly string _bearerToken;
-    private readonly MobileGlobalSettings _settings;
 
     public HttpClientService(string baseUrl, HttpMessageHandler handler, string bearerToken, MobileGlobalSettings settings)
     {
-        _baseUrl = baseUrl;
-        _handler = handler;
         _bearerToken = bearerToken;
-        _settings = settings;
     }
 
     /// <summary>
-    /// The query builder holds the query string, starting with "?".
+    /// The end point is a whole address; the query builder holds the query string, starting with "?".
     /// </summary>
     public Task<TOut> GetAsync(string apiEndPoint, StringBuilder urlBuilder_, CacheRequest cacheRequest = null, CancellationToken cancellationToken = default)
     {
-        return SendAsync(new HttpRequestMessage(HttpMethod.Get, Url(apiEndPoint) + urlBuilder_), cancellationToken);
+        return SendAsync(new HttpRequestMessage(HttpMethod.Get, apiEndPoint + urlBuilder_), cancellationToken);
     }
 
     public Task<TOut> PostAsync(string apiEndPoint, TIn inputParameter, CancellationToken cancellationToken = default)
     {
-        var request = new HttpRequestMessage(HttpMethod.Post, Url(apiEndPoint))
+        var request = new HttpRequestMessage(HttpMethod.Post, apiEndPoint)
         {
             Content = new StringContent(JsonConvert.SerializeObject(inputParameter), Encoding.UTF8, "application/json")
         };
         return SendAsync(request, cancellationToken);
     }
 
-    private string Url(string apiEndPoint)
-    {
-        return Uri.IsWellFormedUriString(apiEndPoint, UriKind.Absolute) ? apiEndPoint : _baseUrl + apiEndPoint;
-    }
-
     private async Task<TOut> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
     {
-        using var client = _handler != null ? new HttpClient(_handler, false) : new HttpClient();
+        using var client = new HttpClient();
         if (!string.IsNullOrEmpty(_bearerToken))
         {
             request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", _bearerToken);
