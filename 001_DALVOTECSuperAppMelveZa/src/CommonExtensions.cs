@@ -11,8 +11,8 @@ public static class CommonExtensions
         var dict = new Dictionary<string, string>();
         foreach (var key in bundle.KeySet())
         {
-            // Add throws on a repeated key, and a key mapped to null makes ToString() throw.
-            dict.Add(key, bundle.Get(key).ToString());
+            // Add throws on a repeated key, and a key mapped to null is stored with a null value.
+            dict.Add(key, bundle.Get(key)?.ToString());
         }
         return dict;
     }
