@@ -57,5 +57,17 @@ namespace DALVOTEC.Super.Tests
             var shell = Assert.IsType<AppShell>(phone.Window.Page);
             Assert.Equal("SMS History", Assert.Single(((AppShellViewModel)shell.BindingContext).MenuLists).menuName);
         }
+
+        [Fact]
+        public void A_saved_sign_in_whose_menus_are_all_another_users_goes_to_school_selection()
+        {
+            var phone = AppHost.Start(beforeStart: services =>
+            {
+                services.GetRequiredService<IUserRepository>().SaveItem(new UserInfoDto { UserId = "12", UserName = "thabo.m", TenantId = "1", TenantName = "ERPDEMO", SessionId = "20262027", UserTypeId = "3" }).Wait();
+                services.GetRequiredService<IUserMenuRepository>().SaveItem(new Menulist { userid = "11", menuName = "Fees", tagname = "fee" }).Wait();
+            });
+
+            phone.WaitFor<TenantSelectionPage>();
+        }
     }
 }

@@ -85,8 +85,8 @@ public partial class LandingPage : ContentPage
                 featureMenues = featureMenues
                     .Where(item => item.userid == _globalSettings.UserInfoDto.UserId)
                     .ToList();
-                // If the user has no menus of their own, nothing is navigated and the landing page
-                // stays on screen.
+                // If the user has no menus of their own, they go to school selection the same as
+                // having no stored menus.
                 if (featureMenues.Any())
                 {
 
@@ -97,6 +97,7 @@ public partial class LandingPage : ContentPage
                     Application.Current!.MainPage = appShell;
                     return;
                 }
+                await _navigationService.TenantRedirectAsync();
             }
             else
             {

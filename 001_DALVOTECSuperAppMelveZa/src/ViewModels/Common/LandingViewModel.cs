@@ -106,8 +106,8 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
                     _globalSettings.SetUserTypeId(userResult.FirstOrDefault().UserTypeId);
                     _globalSettings.UserInfoDto = userResult.FirstOrDefault();
                     _globalSettings.SessionList = sessionResult.Where(sd => sd.userid == userResult.FirstOrDefault().UserId).ToList();
-                    // Keeps only this user's menus. If none match, the main page isn't replaced
-                    // and no redirect happens.
+                    // Keeps only this user's menus. If none match, the app redirects to tenant
+                    // selection, the same as having no stored menus.
                     menuResult = menuResult.Where(item => item.userid == _globalSettings.UserInfoDto.UserId).ToList();
                     if (menuResult.Any())
                     {
@@ -118,6 +118,8 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
                         Microsoft.Maui.Controls.Application.Current.MainPage = appShell;
                     }
                     IsLoading = false;
+                    if (!menuResult.Any())
+                        await _navigationService.TenantRedirectAsync();
 
                 }
                 else
