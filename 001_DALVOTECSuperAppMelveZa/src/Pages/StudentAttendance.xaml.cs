@@ -33,9 +33,10 @@ public partial class StudentAttendance : ContentPage
     private string currentUserId { get; set; } = string.Empty;
     private void Calendar_ViewChanged(object sender, Syncfusion.Maui.Calendar.CalendarViewChangedEventArgs e)
     {
-        // Only the first visible date is read, so the view model gets the month shown;
-        // FirstOrDefault on an empty set gives year 1, month 1.
-        _viewModel.SelectedYear = e.NewVisibleDates.FirstOrDefault().Year;
-        _viewModel.SelectedMonth = e.NewVisibleDates.FirstOrDefault().Month;
+        // Only the middle visible date is read, so the view model gets the month shown;
+        // ElementAtOrDefault on an empty set gives year 1, month 1.
+        var shownDate = e.NewVisibleDates.ElementAtOrDefault(e.NewVisibleDates.Count() / 2);
+        _viewModel.SelectedYear = shownDate.Year;
+        _viewModel.SelectedMonth = shownDate.Month;
     }
 }
