@@ -170,7 +170,7 @@ namespace DALVOTEC.Super.App.MelveZa.Services
                                                        new KeyValuePair<string, string>("schoolid",loginRequest.usertypeid.ToString()),
                                                        new KeyValuePair<string, string>("scode",loginRequest.scode) };
 
-                using var req = new HttpRequestMessage(HttpMethod.Post, "feeinfov1/userauth");
+                using var req = new HttpRequestMessage(HttpMethod.Post, NodeApiConsts.restapi + "feeinfov1/userauth");
 
                 req.Headers.Add("plateform", "maui");
 
