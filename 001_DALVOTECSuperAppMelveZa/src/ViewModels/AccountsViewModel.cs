@@ -154,6 +154,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
             }
             catch(Exception)
             {
+                await APP.Application.Current.MainPage.DisplayAlert("Error", "The account could not be switched.", "OK");
             }
         }
 
