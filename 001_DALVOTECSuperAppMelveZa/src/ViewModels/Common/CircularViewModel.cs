@@ -64,8 +64,12 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
                 // that interface, the cast throws and is caught below.
                 result = await ((ICommunicationAppService)ERPAppUserService).GetMessages(input);
 
+                // A failed request gives null, so the next appearance tries the load again.
                 if (result == null || result.Items == null)
+                {
+                    currentUserId = string.Empty;
                     return;
+                }
 
                 foreach (var item in result.Items)
                 {
@@ -74,7 +78,8 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
             }
             catch (Exception ex)
             {
-
+                System.Diagnostics.Debug.WriteLine(ex);
+                currentUserId = string.Empty;
             }
 
         }
