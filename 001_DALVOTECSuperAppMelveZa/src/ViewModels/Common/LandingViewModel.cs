@@ -99,8 +99,8 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
                     _globalSettings.SetTenant(userResult.FirstOrDefault().TenantName);
                     _globalSettings.SetUserId(userResult.FirstOrDefault().UserId);
                     // If TenantId isn't numeric, Convert throws here. The tenant and user id are
-                    // already set, but nothing after this line is. The catch only clears
-                    // IsLoading.
+                    // already set, but nothing after this line is. The catch clears IsLoading
+                    // and redirects to tenant selection.
                     _globalSettings.SetTenantId(Convert.ToInt32(userResult.FirstOrDefault().TenantId));
                     _globalSettings.SetSessionId(userResult.FirstOrDefault().SessionId);
                     _globalSettings.SetUserTypeId(userResult.FirstOrDefault().UserTypeId);
@@ -132,8 +132,11 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
             }
             catch (Exception ex)
             {
-                // After a failure the current page stays; only the loading flag is reset.
+                // After a failure the error is logged, the loading flag is reset and the app
+                // redirects to tenant selection.
+                System.Diagnostics.Debug.WriteLine(ex);
                 IsLoading = false;
+                await _navigationService.TenantRedirectAsync();
             }
         }
         #endregion
