@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using DALVOTEC.Super.App.MelveZa;
 using DALVOTEC.Super.App.MelveZa.Pages;
@@ -14,6 +15,7 @@ using DALVOTEC.Super.App.MelveZa.Views.Features.Gallery;
 using DALVOTEC.Super.App.MelveZa.Views.Features.Mobile.Admin;
 using DALVOTEC.Super.App.MelveZa.Views.Features.Mobile.Student;
 using DALVOTEC.Super.App.MelveZa.Views.Features.Students;
+using DALVOTEC.Super.App.Shared.Constants;
 using DALVOTEC.Super.App.Shared.ServiceInterface;
 using MelveZa.Host;
 using Microsoft.Extensions.DependencyInjection;
@@ -52,6 +54,28 @@ namespace DALVOTEC.Super.Tests
             var circulars = (CircularViewModel)Open<CircularPage>(phone, "CircularPage").BindingContext;
             AppHost.WaitUntil(() => circulars.MessageList.Count == 10, "the circulars");
             Assert.Equal(sms.MessageList.Select(m => m.Id), circulars.MessageList.Select(m => m.Id));
+        }
+
+        [Fact]
+        public void Messages_load_on_the_next_visit_after_a_failed_fetch()
+        {
+            var phone = AppHost.SignedIn("asha01", "Asha@123");
+            var navigation = phone.Services.GetRequiredService<INavigationService>();
+            ApiEndPointConstants.ServerBaseUrl = "http://127.0.0.1:1/";
+            try
+            {
+                Open<MessagePage>(phone, "Messages");
+                Thread.Sleep(300);
+            }
+            finally
+            {
+                ApiEndPointConstants.ServerBaseUrl = _server.Url;
+            }
+            navigation.PopAsync().Wait();
+            phone.WaitFor<DashboardPage>();
+
+            var sms = (MessageViewModel)Open<MessagePage>(phone, "Messages").BindingContext;
+            AppHost.WaitUntil(() => sms.MessageList.Count == 10, "the SMS history");
         }
 
         [Fact]

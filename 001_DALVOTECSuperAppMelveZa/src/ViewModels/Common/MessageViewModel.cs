@@ -67,8 +67,12 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
                 // and is caught below.
                 result = await ((ICommunicationAppService)ERPAppUserService).GetMessages(input);
 
+                // A failed request gives null, so the next appearance tries the load again.
                 if (result == null || result.Items == null)
+                {
+                    currentUserId = string.Empty;
                     return;
+                }
 
                 foreach (var item in result.Items)
                 {
@@ -77,7 +81,8 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
             }
             catch (Exception)
             {
-
+                // Cleared so the next appearance tries the load again.
+                currentUserId = string.Empty;
             }
 
         }
