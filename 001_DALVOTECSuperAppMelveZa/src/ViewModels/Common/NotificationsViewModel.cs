@@ -13,7 +13,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
 {
     /// <summary>
     /// Keeps the notifications of the user last loaded; the list is cleared and fetched again only
-    /// when the signed-in user changes.
+    /// when the signed-in user changes or the last fetch failed.
     /// </summary>
     public class NotificationsViewModel : BaseViewModel
     {
@@ -71,6 +71,8 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
             }
             catch (Exception)
             {
+                // Let the next appearing try the fetch again.
+                currentUserId = string.Empty;
             }
 
         }
