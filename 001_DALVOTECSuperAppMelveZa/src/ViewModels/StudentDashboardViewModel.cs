@@ -116,9 +116,9 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
         public override void OnAppearing(object parameter)
         {
             base.OnAppearing(parameter);
-            // On each appearance the banner list is rebuilt from cache on a worker thread;
+            // On each appearance the banner list is rebuilt from cache on the main thread;
             // BindBannerData clears and refills the ObservableCollection there.
-            Task.Run(() =>
+            MainThread.BeginInvokeOnMainThread(() =>
             {
                 RefreshCommand?.Execute(this);
             });
@@ -251,7 +251,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
                 {
                     var res = await ERPAppUserService.GetBannerData(new BaseInput
                     {
-                        MainAccountId = (int)Convert.ToInt16(MobileGlobalSettings.UserInfoDto.SchoolId),
+                        MainAccountId = Convert.ToInt32(MobileGlobalSettings.UserInfoDto.SchoolId),
                         EnrollNo = Convert.ToInt64(MobileGlobalSettings.UserInfoDto.RefId),
                         SessionId = Convert.ToInt32(MobileGlobalSettings.UserInfoDto.SessionId),
                         Plateform = 1,
