@@ -20,9 +20,9 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
         {
             _NodeService = nodeService;
             _MobileGlobalSettings = mobileGlobalSettings;
-            // Not awaited: the constructor returns before the settings arrive, and any exception
-            // from the call is not observed here.
-            GetPGConfiguration();
+            // Not awaited: the constructor returns before the settings arrive; any exception
+            // from the call is written to the debug output.
+            GetPGConfiguration().ContinueWith(t => System.Diagnostics.Debug.WriteLine(t.Exception), TaskContinuationOptions.OnlyOnFaulted);
         }
 
         async Task GetPGConfiguration()
