@@ -67,8 +67,8 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
 
         private async Task SaveForecast()
         {
-            // The popup is closed before the repository call, so it stays closed even if the save
-            // throws and the message lands in Error.
+            // The popup is closed before the repository call. If the save throws, it is reopened
+            // with the typed values and the message lands in Error.
             ShowPopup = false;
 
 
@@ -105,6 +105,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
             catch (Exception ex)
             {
                 Error = ex.Message;
+                ShowPopup = true;
             }
         }
 
@@ -171,6 +172,14 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
             builder.AddMarkupContent(34, "\r\n            Add New Forecast\r\n        ");
             builder.CloseElement();
             builder.CloseElement();
+
+            if (!string.IsNullOrEmpty(Error))
+            {
+                builder.OpenElement(92, "p");
+                builder.AddAttribute(93, "class", "text-danger");
+                builder.AddContent(94, Error);
+                builder.CloseElement();
+            }
 
             if (ShowPopup)
             {
