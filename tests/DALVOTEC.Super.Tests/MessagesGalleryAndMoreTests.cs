@@ -57,6 +57,26 @@ namespace DALVOTEC.Super.Tests
         }
 
         [Fact]
+        public void A_school_whose_id_is_above_32767_gets_its_notifications_and_messages()
+        {
+            var school = _server.Store.FindTenant("ERPDEMO");
+            var schoolId = school.SchoolId;
+            school.SchoolId = 40001;
+            try
+            {
+                var phone = AppHost.SignedIn("asha01", "Asha@123");
+                var notifications = (NotificationsViewModel)Open<NotificationsPage>(phone, "Notifications").BindingContext;
+                AppHost.WaitUntil(() => notifications.MessageList.Count == 10, "the notifications");
+                var sms = (MessageViewModel)Open<MessagePage>(phone, "Messages").BindingContext;
+                AppHost.WaitUntil(() => sms.MessageList.Count == 10, "the SMS history");
+            }
+            finally
+            {
+                school.SchoolId = schoolId;
+            }
+        }
+
+        [Fact]
         public void Messages_load_on_the_next_visit_after_a_failed_fetch()
         {
             var phone = AppHost.SignedIn("asha01", "Asha@123");

@@ -135,7 +135,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
                 var attendanceResult = await ERPAppUserService.GetStudentAttendace
                     (new StudentAttendanceInput
                     {
-                        MainAccountId = Convert.ToInt16(MobileGlobalSettings.UserInfoDto.SchoolId),
+                        MainAccountId = Convert.ToInt32(MobileGlobalSettings.UserInfoDto.SchoolId),
                         EnrollNo = Convert.ToInt64(MobileGlobalSettings.UserInfoDto.RefId),
                         SessionId = Convert.ToInt32(MobileGlobalSettings.UserInfoDto.SessionId),
                         Month = SelectedMonth,

@@ -51,11 +51,11 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
         {
             try
             {
-                // Each Convert throws on text that isn't numeric or is out of range, such as
-                // SchoolId above 32767. The catch then leaves the list empty.
+                // Each Convert throws on text that isn't numeric or is out of range. The catch
+                // then leaves the list empty.
                 var input = new BasePagedAndSortedInput()
                 {
-                    MainAccountId = Convert.ToInt16(MobileGlobalSettings.UserInfoDto.SchoolId),
+                    MainAccountId = Convert.ToInt32(MobileGlobalSettings.UserInfoDto.SchoolId),
                     EnrollNo = Convert.ToInt64(MobileGlobalSettings.UserInfoDto.RefId),
                     SessionId = Convert.ToInt32(MobileGlobalSettings.UserInfoDto.SessionId),
                     UserTypeId = Convert.ToInt16(MobileGlobalSettings.UserInfoDto.UserTypeId)

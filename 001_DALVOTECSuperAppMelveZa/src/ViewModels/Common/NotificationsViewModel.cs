@@ -55,7 +55,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
                     .GetNotifications(
                         new BasePagedAndSortedInput()
                         {
-                            MainAccountId = Convert.ToInt16(MobileGlobalSettings.UserInfoDto.SchoolId),
+                            MainAccountId = Convert.ToInt32(MobileGlobalSettings.UserInfoDto.SchoolId),
                             EnrollNo = Convert.ToInt64(MobileGlobalSettings.UserInfoDto.RefId),
                             SessionId = Convert.ToInt32(MobileGlobalSettings.UserInfoDto.SessionId),
                             UserTypeId = Convert.ToInt16(MobileGlobalSettings.UserInfoDto.UserTypeId),

@@ -111,10 +111,9 @@ public class GalleryDetailsViewModel : BaseViewModel
             IsLoading = true;
             IsRefreshing = true;
 
-            // SchoolId must fit in Int16 (-32768 to 32767), or Convert throws. The catch below
-            // then turns that into an alert. The album id is sent as text, for example 42 becomes
-            // "42".
-            var webAlbumList = await _webSiteAppService.GetAlbumImages(new OldDB.BasePagedAndSortedInput(){ MainAccountId= Convert.ToInt16(MobileGlobalSettings.UserInfoDto.SchoolId), Id=_albumId.ToString() });
+            // A non-numeric SchoolId makes Convert throw. The catch below then turns that into
+            // an alert. The album id is sent as text, for example 42 becomes "42".
+            var webAlbumList = await _webSiteAppService.GetAlbumImages(new OldDB.BasePagedAndSortedInput(){ MainAccountId= Convert.ToInt32(MobileGlobalSettings.UserInfoDto.SchoolId), Id=_albumId.ToString() });
             // A null or empty result leaves the list as it is, which after a refresh means empty.
             if (webAlbumList != null && webAlbumList.Any())
             {

@@ -82,9 +82,9 @@ public class GalleryVideosViewModel : BaseViewModel
 
             IsRefreshing = true;
 
-            // _albumId is never assigned in this class, so Id is always "0". SchoolId must fit in
-            // Int16, or the catch below shows an alert.
-            var webAlbumList = await _webSiteAppService.GetVideos(new OldDB.BasePagedAndSortedInput() { MainAccountId = Convert.ToInt16(MobileGlobalSettings.UserInfoDto.SchoolId), Id = _albumId.ToString() });
+            // _albumId is never assigned in this class, so Id is always "0". A non-numeric
+            // SchoolId makes the catch below show an alert.
+            var webAlbumList = await _webSiteAppService.GetVideos(new OldDB.BasePagedAndSortedInput() { MainAccountId = Convert.ToInt32(MobileGlobalSettings.UserInfoDto.SchoolId), Id = _albumId.ToString() });
             if (webAlbumList != null && webAlbumList.Items.Any())
             {
                 foreach (var webAlbum in webAlbumList.Items)

@@ -73,7 +73,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Gallery
 
                 var result = await _webSiteAppService.GetAlbums(new BasePagedAndSortedInput()
                 {
-                    MainAccountId = Convert.ToInt16(MobileGlobalSettings.UserInfoDto.SchoolId)
+                    MainAccountId = Convert.ToInt32(MobileGlobalSettings.UserInfoDto.SchoolId)
                 });
 
                 if (result != null && result.Items.Any())

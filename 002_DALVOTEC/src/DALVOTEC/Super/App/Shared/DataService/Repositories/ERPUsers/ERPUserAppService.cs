@@ -451,15 +451,14 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
             PGTransactionResponseDto responseData = new PGTransactionResponseDto();
             try
             {
-                // Convert.ToInt16 limits SchoolId to -32768..32767, and larger values throw
-                // OverflowException into the catch below. int.Parse throws on a null or
+                // A non-numeric SchoolId throws into the catch below. int.Parse throws on a null or
                 // non-numeric SessionId. Status "P" with MtransactionId 0 marks the request as a
                 // new transaction.
                 PGPaymentTransactionInput input = new PGPaymentTransactionInput()
                 {
                     Discriminator = pGRequestDto.Discriminator,
                     EnrollNo = Convert.ToInt64(pGRequestDto.RefId),
-                    MainAccountId = Convert.ToInt16(pGRequestDto.SchoolId),
+                    MainAccountId = Convert.ToInt32(pGRequestDto.SchoolId),
                     MobileNo = pGRequestDto.MobileNo,
                     MtransactionId = 0,
                     OnlinePaymentDetails = string.Empty,
@@ -498,10 +497,9 @@ namespace DALVOTEC.Super.App.Shared.DataService.Repositories.ERPUsers
             Console.WriteLine("Get Fee Start...");
             try
             {
-                // The same Int16 range limit on SchoolId applies here as in GetPaymentTransaction.
                 BaseInput input = new BaseInput()
                 {
-                    MainAccountId = Convert.ToInt16(requestDto.SchoolId),
+                    MainAccountId = Convert.ToInt32(requestDto.SchoolId),
                     EnrollNo = Convert.ToInt64(requestDto.RefId),
                     SessionId = Convert.ToInt32(requestDto.SessionId)
                 };
