@@ -46,7 +46,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
 
 
                 RefreshCommand = new Command(GetFeeInfoAsync);
-                GetPGConfigCommand = new Command(() => GetPGConfiguration());
+                GetPGConfigCommand = new Command(() => GetPGConfiguration().ContinueWith(t => System.Diagnostics.Debug.WriteLine(t.Exception), TaskContinuationOptions.OnlyOnFaulted));
                 PayFeeCommand = new Command(PayFeeAsync);
                 CheckedChangedCommand = new Command<FeeGroup>(CheckedChangedAsync);
             }
