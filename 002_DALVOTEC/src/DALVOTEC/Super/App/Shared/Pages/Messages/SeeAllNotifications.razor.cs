@@ -22,9 +22,9 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
         protected override async Task OnInitializedAsync()
         {
 
-            // forecasts starts as an empty list, so the "Loading..." branch only shows if GetItems
+            // notifications starts as an empty list, so the "Loading..." branch only shows if GetItems
             // returns null.
-            forecasts = await NotificationService.GetItems();
+            notifications = await NotificationService.GetItems();
         }
 
 
@@ -33,13 +33,13 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
         [Inject]
         private INotificationRepostiory NotificationService { get; set; }
         private string Error = "";
-        private List<Notifications> forecasts = new List<Notifications>();
+        private List<Notifications> notifications = new List<Notifications>();
         /// <summary>
-        /// Id 0 marks a notification that has not been stored yet. SaveForecast inserts it, and
+        /// Id 0 marks a notification that has not been stored yet. SaveNotification inserts it, and
         /// RenderPopup hides Delete for it.
         /// </summary>
         private Notifications objNotifications = new Notifications();
-        private void AddNewForecast()
+        private void AddNewNotification()
         {
             //create new instance
             objNotifications = new Notifications();
@@ -49,11 +49,11 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
         }
 
         /// <summary>
-        /// The popup binds to this same instance that sits in forecasts. Typed values therefore
+        /// The popup binds to this same instance that sits in notifications. Typed values therefore
         /// show up in its table row as soon as an input fires onchange, even if the popup is then
         /// closed without saving.
         /// </summary>
-        private void EditForecast(Notifications Notifications)
+        private void EditNotification(Notifications Notifications)
         {
             objNotifications = Notifications;
 
@@ -65,7 +65,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
             ShowPopup = false;
         }
 
-        private async Task SaveForecast()
+        private async Task SaveNotification()
         {
             // The popup is closed before the repository call. If the save throws, it is reopened
             // with the typed values and the message lands in Error.
@@ -93,7 +93,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
 
                     var newItem = await NotificationService.SaveItem(item);
 
-                    forecasts.Add(newItem);
+                    notifications.Add(newItem);
                 }
                 else
                 {
@@ -109,7 +109,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
             }
         }
 
-        private async Task DeleteForecast()
+        private async Task DeleteNotification()
         {
             ShowPopup = false;
 
@@ -121,9 +121,9 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
                 // Delete is only reachable from the popup, which offers it only for Id > 0.
                 await NotificationService.DeleteItem((int)objNotifications.Id);
 
-                // This removes the entry that EditForecast placed in objNotifications. It runs
+                // This removes the entry that EditNotification placed in objNotifications. It runs
                 // only if DeleteItem did not throw.
-                forecasts.Remove(objNotifications);
+                notifications.Remove(objNotifications);
             }
             catch (Exception ex)
             {
@@ -155,7 +155,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
 
         private void RenderMainContent(RenderTreeBuilder builder)
         {
-            if (forecasts == null)
+            if (notifications == null)
             {
                 builder.AddMarkupContent(7, "<p><em>Loading...</em></p>");
             }
@@ -168,7 +168,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
             builder.OpenElement(30, "p");
             builder.OpenElement(31, "button");
             builder.AddAttribute(32, "class", "btn btn-success");
-            builder.AddAttribute<MouseEventArgs>(33, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, AddNewForecast));
+            builder.AddAttribute<MouseEventArgs>(33, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, AddNewNotification));
             builder.AddMarkupContent(34, "\r\n            Add New Forecast\r\n        ");
             builder.CloseElement();
             builder.CloseElement();
@@ -197,27 +197,27 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
             builder.OpenElement(11, "tbody");
             // Sequence numbers 12 to 29 repeat for every row. The renderer tells rows apart by
             // position, because no key is set.
-            foreach (var forecast in forecasts)
+            foreach (var notification in notifications)
             {
                 builder.OpenElement(12, "tr");
 
                 builder.OpenElement(13, "td");
-                builder.AddContent(14, forecast.Date.ToShortDateString());
+                builder.AddContent(14, notification.Date.ToShortDateString());
                 builder.CloseElement();
                 builder.AddMarkupContent(15, "\r\n                        ");
 
                 builder.OpenElement(16, "td");
-                builder.AddContent(17, forecast.Title);
+                builder.AddContent(17, notification.Title);
                 builder.CloseElement();
                 builder.AddMarkupContent(18, "\r\n                        ");
 
                 builder.OpenElement(19, "td");
-                builder.AddContent(20, forecast.NotificationType);
+                builder.AddContent(20, notification.NotificationType);
                 builder.CloseElement();
                 builder.AddMarkupContent(21, "\r\n                        ");
 
                 builder.OpenElement(22, "td");
-                builder.AddContent(23, forecast.Description);
+                builder.AddContent(23, notification.Description);
                 builder.CloseElement();
                 builder.AddMarkupContent(24, "\r\n                        ");
 
@@ -226,7 +226,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
                 builder.AddAttribute(27, "class", "btn btn-primary");
                 // The lambda captures the loop variable, so each Edit button opens the row it was
                 // rendered in.
-                builder.AddAttribute<MouseEventArgs>(28, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => EditForecast(forecast)));
+                builder.AddAttribute<MouseEventArgs>(28, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => EditNotification(notification)));
                 builder.AddMarkupContent(29, "\r\n                                Edit\r\n                            ");
                 builder.CloseElement();
                 builder.CloseElement();
@@ -276,7 +276,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
 
             builder.OpenElement(76, "button");
             builder.AddAttribute(77, "class", "btn btn-success");
-            builder.AddAttribute<MouseEventArgs>(78, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, SaveForecast));
+            builder.AddAttribute<MouseEventArgs>(78, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, SaveNotification));
             builder.AddMarkupContent(79, "\r\n                            Save\r\n                        ");
             builder.CloseElement();
             builder.AddMarkupContent(80, "&nbsp;\r\n                        ");
@@ -285,7 +285,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Messages
             {
                 builder.OpenElement(81, "button");
                 builder.AddAttribute(82, "class", "btn btn-danger");
-                builder.AddAttribute<MouseEventArgs>(83, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, DeleteForecast));
+                builder.AddAttribute<MouseEventArgs>(83, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, DeleteNotification));
                 builder.AddMarkupContent(84, "\r\n                                Delete\r\n                            ");
                 builder.CloseElement();
             }
