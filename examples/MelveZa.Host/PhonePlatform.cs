@@ -109,7 +109,7 @@ public class PhonePlatform
         }
         else if (page is Shell shell)
         {
-            page = shell.CurrentPage ?? (Page)((IShellContentController)shell.CurrentItem.CurrentItem.CurrentItem).GetOrCreateContent();
+            page = shell.CurrentPage ?? ((IShellContentController)shell.CurrentItem.CurrentItem.CurrentItem).GetOrCreateContent();
         }
 
         if (page != _shown)

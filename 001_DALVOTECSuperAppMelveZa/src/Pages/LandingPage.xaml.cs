@@ -68,13 +68,13 @@ public partial class LandingPage : ContentPage
             if (existingUsers != null && existingUsers.Count>0 && featureMenues.Count>0)
             {
 
-                _ = ((GlobalSettings)_globalSettings).SetTenant(existingUsers.FirstOrDefault()!.TenantName!);
-                _ = ((GlobalSettings)_globalSettings).SetUserId(existingUsers.FirstOrDefault()!.UserId);
+                _ = _globalSettings.SetTenant(existingUsers.FirstOrDefault()!.TenantName!);
+                _ = _globalSettings.SetUserId(existingUsers.FirstOrDefault()!.UserId);
                 // TenantId is converted with Convert.ToInt32, so a null value becomes 0 and a
                 // non-numeric value throws into the empty catch.
-                _ = ((GlobalSettings)_globalSettings).SetTenantId(Convert.ToInt32(existingUsers.FirstOrDefault()!.TenantId));
-                _ = ((GlobalSettings)_globalSettings).SetSessionId(existingUsers.FirstOrDefault()!.SessionId);
-                _ = ((GlobalSettings)_globalSettings).SetUserTypeId(existingUsers.FirstOrDefault()!.UserTypeId);
+                _ = _globalSettings.SetTenantId(Convert.ToInt32(existingUsers.FirstOrDefault()!.TenantId));
+                _ = _globalSettings.SetSessionId(existingUsers.FirstOrDefault()!.SessionId);
+                _ = _globalSettings.SetUserTypeId(existingUsers.FirstOrDefault()!.UserTypeId);
                 _globalSettings.UserInfoDto = existingUsers.FirstOrDefault()!;
                 
                 // Sessions and menus are stored for all users, so both lists are narrowed to the

@@ -286,7 +286,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels
                 SessionId = MobileGlobalSettings.UserInfoDto.SessionId,
                 Token = MobileGlobalSettings.UserInfoDto.AccessToken,
                 Discriminator = "All",
-                MobileNo = !string.IsNullOrEmpty(((UserProfile)MobileGlobalSettings.UserInfoDto).Mobile?.Trim()) ? ((UserProfile)MobileGlobalSettings.UserInfoDto).Mobile.Trim() : "9000000000",
+                MobileNo = !string.IsNullOrEmpty(MobileGlobalSettings.UserInfoDto.Mobile?.Trim()) ? MobileGlobalSettings.UserInfoDto.Mobile.Trim() : "9000000000",
                 feepostdata = pgFeeRequestList,
                 SchoolId = MobileGlobalSettings.UserInfoDto.SchoolId,
             };

@@ -63,9 +63,7 @@ namespace DALVOTEC.Super.App.MelveZa.ViewModels.Common
 
                 PagedResultDto<MessageLogDto> result = null;
 
-                // If the user service doesn't implement ICommunicationAppService, the cast throws
-                // and is caught below.
-                result = await ((ICommunicationAppService)ERPAppUserService).GetMessages(input);
+                result = await ERPAppUserService.GetMessages(input);
 
                 // A failed request gives null, so the next appearance tries the load again.
                 if (result == null || result.Items == null)

@@ -64,7 +64,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Tables
 							// The header row defines four columns in order: #, Task, Progress,
 							// Label. Each body row below supplies four cells in the same order.
 							__builder5.OpenComponent<TableRow>(17);
-							__builder5.AddAttribute(18, "ChildContent", (RenderFragment)((RenderFragment)((__builder6) => {
+							__builder5.AddAttribute(18, "ChildContent", ((RenderFragment)((__builder6) => {
 								__builder6.OpenComponent<TableHeadCell>(19);
 								__builder6.AddAttribute(20, "ChildContent", (RenderFragment)((__builder7) => {
 									__builder7.AddContent(21, "#");
@@ -104,7 +104,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Tables
 							// All four body rows have the same cell shape. They differ only in
 							// number, task text, percentage, classes and badge text.
 							__builder5.OpenComponent<TableRow>(37);
-							__builder5.AddAttribute(38, "ChildContent", (RenderFragment)((RenderFragment)((__builder6) => {
+							__builder5.AddAttribute(38, "ChildContent", ((RenderFragment)((__builder6) => {
 								__builder6.OpenComponent<TableCell>(39);
 								__builder6.AddAttribute(40, "ChildContent", (RenderFragment)((__builder7) => {
 									__builder7.AddContent(41, "1.");
@@ -125,7 +125,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Tables
 									// The boxed value must already have the parameter's type,
 									// because Blazor does not convert it. The d suffix makes 55 a
 									// double rather than an int.
-									__builder7.AddAttribute(50, "Percentage", (object)(55d));
+									__builder7.AddAttribute(50, "Percentage", 55d);
 									// Colour classes are chosen per row, not derived from the
 									// percentage: 55 danger, 70 warning, 30 info, 90 success.
 									__builder7.AddAttribute(51, "Classes", (object)(progress.danger));
@@ -154,7 +154,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Tables
 							__builder5.CloseComponent();
 							__builder5.AddMarkupContent(59, "\r\n                    ");
 							__builder5.OpenComponent<TableRow>(60);
-							__builder5.AddAttribute(61, "ChildContent", (RenderFragment)((RenderFragment)((__builder6) => {
+							__builder5.AddAttribute(61, "ChildContent", ((RenderFragment)((__builder6) => {
 								__builder6.OpenComponent<TableCell>(62);
 								__builder6.AddAttribute(63, "ChildContent", (RenderFragment)((__builder7) => {
 									__builder7.AddContent(64, "2.");
@@ -172,7 +172,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Tables
 								__builder6.OpenComponent<TableCell>(70);
 								__builder6.AddAttribute(71, "ChildContent", (RenderFragment)((__builder7) => {
 									__builder7.OpenComponent<Progress>(72);
-									__builder7.AddAttribute(73, "Percentage", (object)(70d));
+									__builder7.AddAttribute(73, "Percentage", 70d);
 									__builder7.AddAttribute(74, "Classes", (object)(progress.warning));
 									__builder7.CloseComponent();
 								}
@@ -196,7 +196,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Tables
 							__builder5.CloseComponent();
 							__builder5.AddMarkupContent(82, "\r\n                    ");
 							__builder5.OpenComponent<TableRow>(83);
-							__builder5.AddAttribute(84, "ChildContent", (RenderFragment)((RenderFragment)((__builder6) => {
+							__builder5.AddAttribute(84, "ChildContent", ((RenderFragment)((__builder6) => {
 								__builder6.OpenComponent<TableCell>(85);
 								__builder6.AddAttribute(86, "ChildContent", (RenderFragment)((__builder7) => {
 									__builder7.AddContent(87, "3.");
@@ -214,7 +214,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Tables
 								__builder6.OpenComponent<TableCell>(93);
 								__builder6.AddAttribute(94, "ChildContent", (RenderFragment)((__builder7) => {
 									__builder7.OpenComponent<Progress>(95);
-									__builder7.AddAttribute(96, "Percentage", (object)(30d));
+									__builder7.AddAttribute(96, "Percentage", 30d);
 									__builder7.AddAttribute(97, "Classes", (object)(progress.info));
 									__builder7.CloseComponent();
 								}
@@ -238,7 +238,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Tables
 							__builder5.CloseComponent();
 							__builder5.AddMarkupContent(105, "\r\n                    ");
 							__builder5.OpenComponent<TableRow>(106);
-							__builder5.AddAttribute(107, "ChildContent", (RenderFragment)((RenderFragment)((__builder6) => {
+							__builder5.AddAttribute(107, "ChildContent", ((RenderFragment)((__builder6) => {
 								__builder6.OpenComponent<TableCell>(108);
 								__builder6.AddAttribute(109, "ChildContent", (RenderFragment)((__builder7) => {
 									__builder7.AddContent(110, "4.");
@@ -256,7 +256,7 @@ namespace DALVOTEC.Super.App.Shared.Pages.Tables
 								__builder6.OpenComponent<TableCell>(116);
 								__builder6.AddAttribute(117, "ChildContent", (RenderFragment)((__builder7) => {
 									__builder7.OpenComponent<Progress>(118);
-									__builder7.AddAttribute(119, "Percentage", (object)(90d));
+									__builder7.AddAttribute(119, "Percentage", 90d);
 									__builder7.AddAttribute(120, "Classes", (object)(progress.success));
 									__builder7.CloseComponent();
 								}
