@@ -35,7 +35,7 @@ public partial class StudentAttendance : ContentPage
     {
         // Only the middle visible date is read, so the view model gets the month shown;
         // ElementAtOrDefault on an empty set gives year 1, month 1.
-        var shownDate = e.NewVisibleDates.ElementAtOrDefault(e.NewVisibleDates.Count() / 2);
+        var shownDate = e.NewVisibleDates.ElementAtOrDefault(e.NewVisibleDates.Count / 2);
         _viewModel.SelectedYear = shownDate.Year;
         _viewModel.SelectedMonth = shownDate.Month;
     }
