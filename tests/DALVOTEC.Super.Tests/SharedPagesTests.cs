@@ -1,6 +1,7 @@
 using System.Linq;
 using Bunit;
 using DALVOTEC.Super.App.Shared;
+using DALVOTEC.Super.App.Shared.Constants;
 using DALVOTEC.Super.App.Shared.DatabaseHelper;
 using Microsoft.AspNetCore.Components;
 using Microsoft.Extensions.DependencyInjection;
@@ -17,8 +18,11 @@ namespace DALVOTEC.Super.Tests
     [Collection("Campus")]
     public class SharedPagesTests : BunitContext, IClassFixture<CampusServerFixture>
     {
+        private readonly CampusServerFixture _server;
+
         public SharedPagesTests(CampusServerFixture server)
         {
+            _server = server;
             TestEnvironment.FreshDataFolder();
             Services.AddSharedPagesHost();
             JSInterop.Mode = JSRuntimeMode.Loose;
@@ -79,6 +83,24 @@ namespace DALVOTEC.Super.Tests
 
             OpenLoginOf("LORVETRA");
             Assert.EndsWith("/login", Navigation.Uri);
+        }
+
+        [Fact]
+        public void With_the_server_unreachable_a_school_code_gets_its_message_and_the_button_back()
+        {
+            ApiEndPointConstants.ServerBaseUrl = "http://127.0.0.1:1/";
+            try
+            {
+                var site = Open("/tenant");
+                Type(site, "input[type=text]", "ERPDEMO");
+                site.Find("form").Submit();
+                site.WaitForAssertion(() => Assert.Contains("School/Institute Not available.", site.Markup));
+                Assert.False(site.Find("button[type=submit]").HasAttribute("disabled"));
+            }
+            finally
+            {
+                ApiEndPointConstants.ServerBaseUrl = _server.Url;
+            }
         }
 
         [Fact]

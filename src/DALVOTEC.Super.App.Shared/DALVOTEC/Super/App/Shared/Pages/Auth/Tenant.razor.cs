@@ -152,10 +152,11 @@ namespace DALVOTEC.Super.App.Shared.Pages.Auth
         private async void TenantClick()
         {
             isSubmitting = true;
-            // The server decides whether the code exists. A TenantId above zero means it does.
+            // The server decides whether the code exists. A TenantId above zero means it does; a
+            // failed call gives no answer, and the code counts as not available.
             IsTenantAvailableOutput _tanent =  await ERPUserAppService.IsTenantAvailable(model.TenantName);
             
-            if (_tanent.TenantId > 0) 
+            if (_tanent?.TenantId > 0) 
             {
                 // The id and the code are stored before the redirect, because the login screen
                 // reads the code for its title and its request.
