@@ -39,7 +39,7 @@ namespace DALVOTEC.Super.Transactions.Dtos
 
         public virtual int PaymentsCount { get; set; }
 
-        public virtual int PaymentsTotal { get; set; }
+        public virtual decimal PaymentsTotal { get; set; }
 
         public virtual decimal Balance { get; set; }
     }
