@@ -304,7 +304,8 @@ namespace DALVOTEC.Super.App.MelveZa.Services
         {
             StudentAttendanceResponse result = new();
 
-            var attendanceData = _attendanceRepository.GetUserAttendanceLocal(requestDto.RefId);
+            // Only the requested month's cached rows answer; any other month is fetched.
+            var attendanceData = _attendanceRepository.GetUserAttendanceLocal(requestDto.RefId).Where(x => x.Date.Month == Convert.ToInt32(requestDto.Month) && x.Date.Year == Convert.ToInt32(requestDto.Year)).ToList();
             var holidayData = _holidayRepository.GetUserHolidayLocal(requestDto.RefId);
             
             if (attendanceData != null && attendanceData.Count > 0)
